@@ -47,6 +47,7 @@ namespace DataBuster
             return result;
         }
 
+        [StructLayout(LayoutKind.Sequential)]
         public class ProcessInfo
         {
             public IntPtr hProcess;

@@ -10,7 +10,7 @@ namespace DataBuster
         public static frmAlterTable frm4 = new frmAlterTable(frm1);
         public static frmQuickDesign frm5 = new frmQuickDesign(frm1);
 
-        public static void main()
+        public static void Main()
         {
             Application.Run(frm1);
         }

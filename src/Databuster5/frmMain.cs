@@ -1944,6 +1944,31 @@ namespace DataBuster
 		
 			ListForms();
 		}
+		private bool CheckIfTableExist(string DBName)
+		{
+			int found = 0;
+			Connection cnCheck = new Connection();
+			Recordset rsCheck = new Recordset();
+			cnCheck.Open(DBName);
+			rsCheck.Open("MSysTables", cnCheck);
+			foreach (InTheHand.AdoceNet.FieldCollection rec in rsCheck)
+			{
+				switch (Convert.ToString(rec["TableName"].Value))
+				{
+					case "FFQuickForms":
+					case "FFQFSet":
+					case "FFForms":
+					case "FFFControls":
+						found = found + 1;
+						break;
+				}
+			}
+			rsCheck.Close();
+			rsCheck.Dispose();
+			cnCheck.Close();
+			cnCheck.Dispose();
+			return found == 4;
+		}
 		private void MEN_ExitApp_Click(object sender, System.EventArgs e)
 		{
 			Application.Exit();

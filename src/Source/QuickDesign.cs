@@ -2551,6 +2551,14 @@ namespace DataBuster
 			AttachControl(CurCtl);
 		}
 		
+		private void SizeControl()
+		{
+			checked
+			{
+				CurCtl.Bounds = new System.Drawing.Rectangle((int) sizerc_Left, (int) sizerc_Top, (int) (sizerc_Right - sizerc_Left), (int) (sizerc_Bottom - sizerc_Top));
+			}
+		}
+		
 		private void DrawSizeRect(bool bEraseOnly)
 		{
 			var sizePen = new Pen(Color.Red);

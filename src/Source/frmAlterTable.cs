@@ -1884,6 +1884,24 @@ namespace DataBuster
 
 		#region Functions
 
+		private void ListProperties()
+		{
+			lstProperties.Items.Clear();
+			for (int I = 0; I <= rsTable.Fields.Count - 1; I++)
+			{
+				System.Windows.Forms.ListViewItem ItemsXList = new System.Windows.Forms.ListViewItem();
+				ItemsXList.Text = rsTable.Fields[I].Name;
+				ItemsXList.SubItems.Add(rsTable.Fields[I].Type.ToString());
+				ItemsXList.SubItems.Add(rsTable.Fields[I].DefinedSize.ToString());
+				lstProperties.Items.Add(ItemsXList);
+			}
+			rsTable.Close();
+		}
+
+		private void lstProperties_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+		}
+
 		private static string EscapeName(string name)
 		{
 			return (name ?? "").Replace("]", "]]");

@@ -2316,7 +2316,10 @@ namespace DataBuster
             DV.Visible = true;
             DisableEvents = false;
             DV.AutoRefresh = true;
-            ShowDialog();
+            if (!Visible)
+            {
+                ShowDialog();
+            }
         }
 
         private void ReadCSV(string txt, string FldName)
@@ -2751,6 +2754,40 @@ namespace DataBuster
             DataGrid.Select(DataGrid.CurrentRowIndex);
         }
 
+        private void MovePrev()
+        {
+            if (NewRec == true | rsActiveTable.AbsolutePosition <= 1)
+            {
+                return;
+            }
+
+            DisableEvents = true;
+            DV.SelectedItem = null;
+            rsActiveTable.AbsolutePosition = rsActiveTable.AbsolutePosition - 1;
+            DataGrid.CurrentRowIndex = rsActiveTable.AbsolutePosition - 1;
+            DataGrid.Select(DataGrid.CurrentRowIndex);
+            ViewRecords();
+            rsActiveTable.AbsolutePosition = DataGrid.CurrentRowIndex + 1;
+            DataGrid.Select(DataGrid.CurrentRowIndex);
+        }
+
+        private void MoveNext()
+        {
+            if (NewRec == true | rsActiveTable.AbsolutePosition >= rsActiveTable.Count)
+            {
+                return;
+            }
+
+            DisableEvents = true;
+            DV.SelectedItem = null;
+            rsActiveTable.MoveNext();
+            DataGrid.CurrentRowIndex = rsActiveTable.AbsolutePosition - 1;
+            DataGrid.Select(DataGrid.CurrentRowIndex);
+            ViewRecords();
+            rsActiveTable.AbsolutePosition = DataGrid.CurrentRowIndex + 1;
+            DataGrid.Select(DataGrid.CurrentRowIndex);
+        }
+
         private void FormCenter(Panel Frm)
         {
             Frm.Top = (int)Math.Round(Screen.PrimaryScreen.WorkingArea.Height * 0.85d / 2d - Frm.Height / 2d);
@@ -2934,6 +2971,21 @@ namespace DataBuster
         private void mnuOpenForm_Click(object sender, EventArgs e)
         {
             FormCenter(frmOpen);
+        }
+
+        private void btnOpenForm_Click(object sender, EventArgs e)
+        {
+            if (LstForms.SelectedIndices.Count == 1)
+            {
+                string itmName = LstForms.Items[LstForms.SelectedIndices[0]].Text;
+                mnuCloseForm_Click(sender, e);
+                cboFields.Items.Clear();
+                rsFormTable = new Recordset();
+                rsControlTable = new Recordset();
+                LoadForm(itmName);
+            }
+
+            frmOpen.Visible = false;
         }
 
         private void btnCancelOpenForm_Click(object sender, EventArgs e)

@@ -785,18 +785,30 @@ namespace DataBuster {
             this.ShowDialog();
         }
         
+        private void ListProperties() {
+            this.lstProperties.Items.Clear();
+            for (int i = 0; (i <= (this.rsTable.Fields.Count - 1)); i++) {
+                ListViewItem lvField = new ListViewItem();
+                lvField.Text = this.rsTable.Fields[i].Name;
+                lvField.SubItems.Add(this.rsTable.Fields[i].Type.ToString());
+                lvField.SubItems.Add(this.rsTable.Fields[i].DefinedSize.ToString());
+                this.lstProperties.Items.Add(lvField);
+            }
+            this.rsTable.Close();
+        }
+        
         private void AddField() {
             if ((this.txtTableName.Text == "")) {
-                Microsoft.VisualBasic.Interaction.MsgBox("You need to enter Table name before start filling fields attributes.", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.OkOnly+Microsoft.VisualBasic.MsgBoxStyle.Critical)), "Form Factory");
+                Microsoft.VisualBasic.Interaction.MsgBox("You need to enter Table name before start filling fields attributes.", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical)), "Form Factory");
                 this.txtTableName.Focus();
             }
             else if ((this.txtFieldName.Text == "")) {
-                Microsoft.VisualBasic.Interaction.MsgBox("You need to enter field name before", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.OkOnly+Microsoft.VisualBasic.MsgBoxStyle.Critical)), "Form Factory");
+                Microsoft.VisualBasic.Interaction.MsgBox("You need to enter field name before", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical)), "Form Factory");
                 this.txtFieldName.Focus();
             }
             else if (((this.cboDataType.Text == "Text") 
                         && (this.txtFieldLength.Text == ""))) {
-                Microsoft.VisualBasic.Interaction.MsgBox("You need to enter field length before", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.OkOnly+Microsoft.VisualBasic.MsgBoxStyle.Critical)), "Form Factory");
+                Microsoft.VisualBasic.Interaction.MsgBox("You need to enter field length before", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical)), "Form Factory");
                 this.txtFieldLength.Focus();
             }
             else {
@@ -920,11 +932,11 @@ namespace DataBuster {
             int i;
             string dName;
             if ((this.txtTableName.Text == "")) {
-                Microsoft.VisualBasic.Interaction.MsgBox("Please enter the table name, before proceed.", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.Exclamation+Microsoft.VisualBasic.MsgBoxStyle.OkOnly)), "Table Creation");
+                Microsoft.VisualBasic.Interaction.MsgBox("Please enter the table name, before proceed.", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.Exclamation|Microsoft.VisualBasic.MsgBoxStyle.OkOnly)), "Table Creation");
                 this.txtTableName.Focus();
             }
             else if (this.TableExist(this.txtTableName.Text)) {
-                Microsoft.VisualBasic.Interaction.MsgBox("Sorry, the Table Name already exist. Please choose other name to continue.", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.Exclamation+Microsoft.VisualBasic.MsgBoxStyle.OkOnly)), "Table Creation");
+                Microsoft.VisualBasic.Interaction.MsgBox("Sorry, the Table Name already exist. Please choose other name to continue.", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.Exclamation|Microsoft.VisualBasic.MsgBoxStyle.OkOnly)), "Table Creation");
                 this.txtTableName.Focus();
             }
             else {
@@ -995,7 +1007,7 @@ namespace DataBuster {
                     this.m_Parent.cnDataFile.ExecuteNonQuery(SQLString);
                 }
                 catch (System.Exception ex) {
-                    Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.OkOnly+Microsoft.VisualBasic.MsgBoxStyle.Critical)), "Error in Table Creation");
+                    Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical)), "Error in Table Creation");
                     return;
                 }
                 
@@ -1157,7 +1169,7 @@ namespace DataBuster {
         private void NewTable() {
             Microsoft.VisualBasic.MsgBoxResult msgResult;
             if ((this.nuevaTabla == true)) {
-                msgResult = Microsoft.VisualBasic.Interaction.MsgBox("You currently work is not saved. You want to discard it?", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.YesNo+Microsoft.VisualBasic.MsgBoxStyle.Critical)), "New Table");
+                msgResult = Microsoft.VisualBasic.Interaction.MsgBox("You currently work is not saved. You want to discard it?", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.YesNo|Microsoft.VisualBasic.MsgBoxStyle.Critical)), "New Table");
                 if ((msgResult == Microsoft.VisualBasic.MsgBoxResult.No)) {
                     return;
                 }
@@ -1192,7 +1204,7 @@ namespace DataBuster {
                     break;
                 case 1:
                     if ((this.lstProperties.Items.Count == 0)) {
-                        Microsoft.VisualBasic.Interaction.MsgBox("You need to enter at least 1 field definition to proceed!", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.OkOnly+Microsoft.VisualBasic.MsgBoxStyle.Critical)), "Save Table");
+                        Microsoft.VisualBasic.Interaction.MsgBox("You need to enter at least 1 field definition to proceed!", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical)), "Save Table");
                         break;
                     }
 
@@ -1224,7 +1236,7 @@ namespace DataBuster {
                 this.lstProperties.Items.RemoveAt(this.lstProperties.SelectedIndices[0]);
             }
             else {
-                Microsoft.VisualBasic.Interaction.MsgBox("No item has been selected.", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.Information+Microsoft.VisualBasic.MsgBoxStyle.OkOnly)), "No selection");
+                Microsoft.VisualBasic.Interaction.MsgBox("No item has been selected.", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.Information|Microsoft.VisualBasic.MsgBoxStyle.OkOnly)), "No selection");
             }
         }
 
@@ -1253,7 +1265,7 @@ namespace DataBuster {
         
         private void MenuItem9_Click(object sender, System.EventArgs e) {
             if ((this.lstProperties.Items.Count == 0)) {
-                Microsoft.VisualBasic.Interaction.MsgBox("You need to enter at least 1 field definition to proceed!", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.OkOnly+Microsoft.VisualBasic.MsgBoxStyle.Critical)), "Save Table");
+                Microsoft.VisualBasic.Interaction.MsgBox("You need to enter at least 1 field definition to proceed!", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical)), "Save Table");
                 return;
             }
             
