@@ -67,15 +67,25 @@ namespace DataBuster.Tests
                 foreach (Form f in Application.OpenForms)
                     if (f.Modal && f.Visible) dialog = f;
                 if (dialog == null) return;
-                shown.Add(dialog.Text + ": " + AllText(dialog));
+                var message = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic); // Mono's MessageBox draws its text
+                shown.Add(dialog.Text + ": " + (message != null ? message.GetValue(dialog) + " " : "") + AllText(dialog));
                 var answer = queue.Dequeue().Split('|');
-                if (answer.Length > 1) Find<TextBox>(dialog, null).Text = answer[1];
+                if (answer.Length > 1) ((Control)Find<ComboBox>(dialog, null, c => c.DropDownStyle == ComboBoxStyle.DropDown) ?? Find<TextBox>(dialog, null)).Text = answer[1];
                 var button = Find<Button>(dialog, answer[0]);
                 if (button != null) button.PerformClick();
                 else dialog.Close();
             };
             timer.Start();
             return shown;
+        }
+
+        // Makes a new database through Menu > Database > New, answering its save dialog and message; returns its path.
+        public static string NewDatabase(frmMain main)
+        {
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "db-" + System.IO.Path.GetRandomFileName() + ".cdb");
+            Answer("Save|" + path, "OK");
+            Call(main, "mnuNewDB_Click", main, EventArgs.Empty);
+            return path;
         }
 
         static string AllText(Control c)
@@ -85,12 +95,12 @@ namespace DataBuster.Tests
             return text;
         }
 
-        public static T Find<T>(Control parent, string text) where T : Control
+        public static T Find<T>(Control parent, string text, Func<T, bool> match = null) where T : Control
         {
             foreach (Control c in parent.Controls)
             {
-                if (c is T && (text == null || c.Text.Replace("&", "") == text)) return (T)c;
-                var found = Find<T>(c, text);
+                if (c is T && (text == null || c.Text.Replace("&", "") == text) && (match == null || match((T)c))) return (T)c;
+                var found = Find<T>(c, text, match);
                 if (found != null) return found;
             }
             return null;
