@@ -84,7 +84,7 @@ namespace DataBuster.Tests
         {
             string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "db-" + System.IO.Path.GetRandomFileName() + ".cdb");
             Answer("Save|" + path, "OK");
-            Call(main, "mnuNewDB_Click", main, EventArgs.Empty);
+            Call(main, "MenuItem17_Click", main, EventArgs.Empty);
             return path;
         }
 

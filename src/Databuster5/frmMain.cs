@@ -1746,7 +1746,7 @@ namespace DataBuster
 			this.ilTableIcons.Images.Add(new System.Drawing.Bitmap(System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("DataBuster.minTablaAzul.bmp"))); 
 			this.ilTableIcons.Images.Add(new System.Drawing.Bitmap(System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("DataBuster.minTablaRoja.bmp"))); 
 
-			this.Panel1.Top = 0; 
+			this.Panel1.Top = this.ToolBar1.Height; 
 			this.Panel1.Left = 0; 
 			this.Panel1.Visible = false; 
 
@@ -2017,7 +2017,6 @@ namespace DataBuster
 					cnDataFile.Close();
 					cnDataFile.Dispose();
 				}
-				Application.Exit();
 			}
 			catch (Exception)
 			{
@@ -2149,6 +2148,7 @@ namespace DataBuster
 			this.ToolBar1.Buttons.Add(Button2);
 			this.ToolBar1.Buttons.Add(Button3);
 			this.MenuBar.MenuItems[0].MenuItems[0].MenuItems[2].Enabled = false;
+			this.MenuBar.MenuItems[0].MenuItems[0].MenuItems[4].Enabled = true;
 		} 
 		private void InitializeMyToolBar2() 
 		{ 
