@@ -2435,8 +2435,8 @@ namespace DataBuster
 		
 		public void FormCenter(Panel Frm)
 		{
-			Frm.Top = checked((int) Math.Round(Screen.PrimaryScreen.WorkingArea.Height * 0.85 / 2.0 - Frm.Height / 2.0));
-			Frm.Left = checked((int) Math.Round(Screen.PrimaryScreen.WorkingArea.Width / 2.0 - Frm.Width / 2.0));
+			Frm.Top = checked((int) Math.Round(ClientSize.Height * 0.85 / 2.0 - Frm.Height / 2.0));
+			Frm.Left = checked((int) Math.Round(ClientSize.Width / 2.0 - Frm.Width / 2.0));
 			Frm.Visible = true;
 		}
 		
@@ -2532,7 +2532,6 @@ namespace DataBuster
 		
 		private void BeginSize(long x, long y)
 		{
-			HideHandles();
 			DrawSizeRect(false);
 			bSizing = true;
 			lStartX = x;
@@ -2545,6 +2544,7 @@ namespace DataBuster
 		
 		private void EndSize()
 		{
+			HideHandles();
 			DrawSizeRect(true);
 			bSizing = false;
 			SizeControl();
@@ -3067,7 +3067,7 @@ namespace DataBuster
 		{
 			if (InputPanel1.Enabled)
 			{
-				DVForm.Height = InputPanel1.VisibleDesktop.Height;
+				DVForm.Height = Math.Min(InputPanel1.VisibleDesktop.Height, 268);
 			}
 			else
 			{
@@ -3212,6 +3212,7 @@ namespace DataBuster
 		private void mnuEditFields_Click(object sender, EventArgs e)
 		{
 			HideHandles();
+			((Resco.Controls.ItemComboBox)(DVForm.Items["cboFields"])).SelectedIndex = -1;
 			((Resco.Controls.ItemComboBox)(DVForm.Items["cboFields"])).SelectedIndex = 0;
 			DVForm.Items["cboFields"].LabelBackColor = Color.Transparent;
 			DVForm.SelectedItem = null;

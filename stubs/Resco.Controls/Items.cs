@@ -35,15 +35,28 @@ namespace Resco.Controls
 		}
 	}
 
-	// The value is the text: picked from the list or typed.
+	// The value is the text: picked from the list or typed. Mono's ComboBox raises no TextChanged when
+	// SelectedIndex brings back the text it had before it was emptied, so a new selection is checked too.
 	public class ItemComboBox : Item
 	{
+		string text = "";
+
 		public ItemComboBox() : base(new ComboBox())
 		{
-			Editor.TextChanged += (s, e) => Changed();
+			Editor.TextChanged += (s, e) => TextMayHaveChanged();
+			Box.SelectedIndexChanged += (s, e) => TextMayHaveChanged();
 		}
 
 		ComboBox Box => (ComboBox)Editor;
+
+		void TextMayHaveChanged()
+		{
+			if (Box.Text != text)
+			{
+				text = Box.Text;
+				Changed();
+			}
+		}
 
 		public int SelectedIndex
 		{
