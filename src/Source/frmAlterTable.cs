@@ -1654,10 +1654,12 @@ namespace DataBuster
 			{
 				if (_cboDataType != null)
 				{
+					_cboDataType.SelectedIndexChanged -= cboDataType_SelectedIndexChanged;
 				}
 				_cboDataType = value;
 				if (_cboDataType != null)
 				{
+					_cboDataType.SelectedIndexChanged += cboDataType_SelectedIndexChanged;
 				}
 			}
 		}
@@ -1934,8 +1936,8 @@ namespace DataBuster
 		#region Native code
 		private void FormCenter(Panel Frm)
 		{
-			Frm.Top = checked((int)Math.Round((double)(Screen.PrimaryScreen.WorkingArea.Height * 0.85) / 2 - Frm.Height / 2d));
-			Frm.Left = checked((int)Math.Round((double)Screen.PrimaryScreen.WorkingArea.Width / 2 - Frm.Width / 2d));
+			Frm.Top = checked((int)Math.Round((double)(ClientRectangle.Height * 0.85) / 2 - Frm.Height / 2d));
+			Frm.Left = checked((int)Math.Round((double)ClientRectangle.Width / 2 - Frm.Width / 2d));
 			Frm.Visible = true;
 		}
 
@@ -2121,6 +2123,12 @@ namespace DataBuster
 
 				frmRenameField.Visible = false;
 			}
+		}
+
+		private void cboDataType_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			txtFieldLength.Text = "";
+			txtFieldLength.Enabled = string.Compare(cboDataType.Text, "Text", false) == 0;
 		}
 
 		private void btnAddField_Click(System.Object sender, System.EventArgs e)

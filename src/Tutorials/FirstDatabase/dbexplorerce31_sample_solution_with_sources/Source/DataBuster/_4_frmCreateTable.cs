@@ -837,7 +837,7 @@ namespace DataBuster {
         private void frmCreateTable_Load(object sender, System.EventArgs e) {
             this.MinimizeBox = false;
             this.Panel1.Left = 0;
-            this.Panel1.Top = 0;
+            this.Panel1.Top = this.ToolBar.Height;
             this.imgList.Images.Add(new Bitmap(System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("DataBuster.save.bmp")));
             this.imgList.Images.Add(new Bitmap(System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("DataBuster.newtable.bmp")));
             this.imgList.Images.Add(new Bitmap(System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("DataBuster.newfield.bmp")));
