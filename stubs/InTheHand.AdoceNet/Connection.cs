@@ -1,8 +1,9 @@
 // Stand-in for the ADOCE data layer (InTheHand.AdoceNet) and the CDB engine behind it, which can't be had here.
 // Connection: a .cdb database is a SQLite file, opened through Mono.Data.Sqlite. Execute runs the program's
 // statements in the CDB dialect, translating those SQLite words differently (CREATE/DROP DATABASE,
-// ALTER TABLE [t] TO [n], index names that are per table in CDB but per database in SQLite).
+// ALTER TABLE [t] TO [n], index names that are per table in CDB but per database in SQLite, also after a rename).
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Text.RegularExpressions;
@@ -70,9 +71,46 @@ namespace InTheHand.AdoceNet
             {
                 return 0;
             }
+            int result;
             using (SqliteCommand command = new SqliteCommand(Translate(sql), sqlite))
             {
-                return command.ExecuteNonQuery();
+                result = command.ExecuteNonQuery();
+            }
+            Match match = RenameTable.Match(sql);
+            if (match.Success)
+            {
+                RenameIndexes(Unbracket(match.Groups[1].Value), Unbracket(sql.Substring(match.Length).Trim()));
+            }
+            return result;
+        }
+
+        // SQLite keeps a renamed table's indexes under their old "t_name" names: they get the new table's name, so
+        // that a new table of the old name can have its own index of that name.
+        private void RenameIndexes(string from, string to)
+        {
+            string statements = "";
+            using (SqliteCommand command = new SqliteCommand("SELECT name, sql FROM sqlite_master WHERE type = 'index' AND tbl_name = @table", sqlite))
+            {
+                command.Parameters.Add(new SqliteParameter("@table", to));
+                using (SqliteDataReader reader = command.ExecuteReader())
+                {
+                    while (reader.Read())
+                    {
+                        string name = reader.GetString(0);
+                        if (name.StartsWith(from + "_"))
+                        {
+                            statements += "DROP INDEX " + Quote(name) + "; CREATE INDEX " + Quote(to + name.Substring(from.Length))
+                                + reader.GetString(1).Substring(("CREATE INDEX " + Quote(name)).Length) + "; ";
+                        }
+                    }
+                }
+            }
+            if (statements.Length > 0)
+            {
+                using (SqliteCommand command = new SqliteCommand(statements, sqlite))
+                {
+                    command.ExecuteNonQuery();
+                }
             }
         }
 

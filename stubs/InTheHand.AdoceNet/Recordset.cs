@@ -122,6 +122,12 @@ namespace InTheHand.AdoceNet
 
             int first = tableName == null ? 0 : 1;
             List<Field> fields = new List<Field>();
+            // frmAlterTable alters tables on connections of its own: a read brings this connection's schema up to date
+            // before the columns below are counted.
+            using (SqliteCommand command = new SqliteCommand("SELECT count(*) FROM sqlite_master", connection.Sqlite))
+            {
+                command.ExecuteScalar();
+            }
             using (SqliteCommand command = new SqliteCommand(sql, connection.Sqlite))
             using (SqliteDataReader reader = command.ExecuteReader())
             {
