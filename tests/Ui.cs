@@ -105,5 +105,28 @@ namespace DataBuster.Tests
             }
             return null;
         }
+
+        // Runs `work` on the form of type T that `show` opens as a dialog (e.g. a menu handler calling ShowDialog), then
+        // closes that form; a failure in `work` fails the caller.
+        public static void OnDialog<T>(Action show, Action<T> work) where T : Form
+        {
+            Exception failure = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                T form = null;
+                foreach (Form f in Application.OpenForms)
+                    if (f is T && f.Visible) form = (T)f;
+                if (form == null) return;
+                timer.Stop();
+                try { work(form); }
+                catch (Exception ex) { failure = ex; }
+                form.Close();
+            };
+            timer.Start();
+            show();
+            timer.Stop();
+            if (failure != null) throw new Exception(typeof(T).Name + " failed", failure);
+        }
     }
 }
