@@ -270,6 +270,7 @@ namespace InTheHand.AdoceNet
 
         IList IListSource.GetList()
         {
+            table.DefaultView.AllowNew = false; // records are added by AddNew and Update only: a grid shows no empty new row
             return table.DefaultView;
         }
 

@@ -1882,6 +1882,7 @@ namespace DataBuster
             ToolBar1.Buttons.Add(TBLastRecord);
             ToolBar1.Buttons.Add(TBSQL);
             ToolBar1.ImageList = imgTool;
+            ToolBar1.Dock = DockStyle.Bottom;
             TBNewRecord.ImageIndex = 0;
             TBSaveRecord.ImageIndex = 1;
             ToolBarButton1.Style = ToolBarButtonStyle.Separator;
@@ -1902,6 +1903,7 @@ namespace DataBuster
             DataGrid.Location = new Point(0, 174);
             DataGrid.Size = new Size(240, 96);
             DataGrid.Text = "DataGrid1";
+            DataGrid.AllowSorting = false;
 
             // DV
             DV.ForeColor = SystemColors.ControlText;
@@ -2531,6 +2533,9 @@ namespace DataBuster
                     var withBlock = DV;
                     withBlock.BindingContext[rsActiveTable].Position = DataGrid.CurrentRowIndex;
                     rsActiveTable.Delete();
+                    DataGrid.DataSource = null;
+                    DataGrid.DataSource = rsActiveTable;
+                    DataGrid.CurrentRowIndex = rsActiveTable.AbsolutePosition - 1;
                     ClearForm();
                     ViewRecords();
                 }
@@ -2790,8 +2795,9 @@ namespace DataBuster
 
         private void FormCenter(Panel Frm)
         {
-            Frm.Top = (int)Math.Round(Screen.PrimaryScreen.WorkingArea.Height * 0.85d / 2d - Frm.Height / 2d);
-            Frm.Left = (int)Math.Round(Screen.PrimaryScreen.WorkingArea.Width / 2d - Frm.Width / 2d);
+            Frm.Top = (int)Math.Round(ClientRectangle.Height * 0.85d / 2d - Frm.Height / 2d);
+            Frm.Left = (int)Math.Round(ClientRectangle.Width / 2d - Frm.Width / 2d);
+            Frm.BringToFront();
             Frm.Visible = true;
         }
 
@@ -2882,7 +2888,9 @@ namespace DataBuster
             }
 
             rsActiveTable.Close();
+            DataGrid.DataSource = null;
             rsActiveTable.Open(SQLQuery, m_Parent.Connection, LockType.Optimistic);
+            DataGrid.DataSource = rsActiveTable;
             Interaction.MsgBox(StringType.FromInteger(rsActiveTable.Count) + " - Records match your Query.", MsgBoxStyle.Exclamation, "Query Information");
             if (rsActiveTable.Count != 0)
             {
@@ -2983,6 +2991,7 @@ namespace DataBuster
                 rsFormTable = new Recordset();
                 rsControlTable = new Recordset();
                 LoadForm(itmName);
+                lblTableName.Text = TableName;
             }
 
             frmOpen.Visible = false;
@@ -3044,13 +3053,24 @@ namespace DataBuster
             {
                 return;
             }
+            try
+            {
+                rsActiveTable.AbsolutePosition = DataGrid.CurrentRowIndex + 1;
+                DataGrid.Select(DataGrid.CurrentRowIndex);
+            }
+            catch (SystemException ex)
+            {
+                DataGrid.CurrentRowIndex = 0;
+                rsActiveTable.AbsolutePosition = DataGrid.CurrentRowIndex + 1;
+                DataGrid.Select(DataGrid.CurrentRowIndex);
+            }
             if ((clsStrt.frm1.IsRegistered == false) & (rsActiveTable.AbsolutePosition >= 6))
             {
                 SharewareMsg();
                 try
                 {
                     rsActiveTable.Move(4, Bookmarks.First);
-                    DataGrid.CurrentRowIndex = 4;
+                    BeginInvoke(new MethodInvoker(() => DataGrid.CurrentRowIndex = 4)); // the grid takes no new row while it raises this event
                     rsActiveTable.AbsolutePosition = DataGrid.CurrentRowIndex;
                     DataGrid.Select(rsActiveTable.AbsolutePosition);
                 }
@@ -3060,18 +3080,6 @@ namespace DataBuster
             }
             else
             {
-                try
-                {
-                    rsActiveTable.AbsolutePosition = DataGrid.CurrentRowIndex;
-                    DataGrid.Select(rsActiveTable.AbsolutePosition);
-                }
-                catch (SystemException ex)
-                {
-                    DataGrid.CurrentRowIndex = 0;
-                    rsActiveTable.AbsolutePosition = DataGrid.CurrentRowIndex + 1;
-                    DataGrid.Select(DataGrid.CurrentRowIndex);
-                }
-
                 ViewRecords();
             }
         }
@@ -3157,6 +3165,7 @@ namespace DataBuster
                 }
                 else
                 {
+                    e.Cancel = true;
                     return;
                 }
             }
