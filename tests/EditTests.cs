@@ -44,21 +44,7 @@ namespace DataBuster.Tests
         {
             main.LstForms.Items[0].Selected = true;
             main.LstForms.FocusedItem = main.LstForms.Items[0];
-            Exception failure = null;
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                var edit = Application.OpenForms.OfType<frmEdit>().FirstOrDefault(f => f.Visible);
-                if (edit == null) return;
-                timer.Stop();
-                try { act(edit); }
-                catch (Exception x) { failure = x; }
-                edit.Close();
-            };
-            timer.Start();
-            (start ?? (() => Ui.Call(main, "MenuItem31_Click", main, EventArgs.Empty)))();
-            timer.Stop();
-            if (failure != null) throw new Exception("acting on the running form failed", failure);
+            Ui.OnDialog(start ?? (() => Ui.Call(main, "MenuItem31_Click", main, EventArgs.Empty)), act);
         }
 
         static Recordset Rs(frmEdit edit) => Ui.Get<Recordset>(edit, "rsActiveTable");

@@ -228,7 +228,6 @@ namespace DataBuster.Tests
                 Ui.NewDatabase(main);
                 Create(main, "T", new[] { "Name:Text:32", "Age:Integer" }, "Yes", "OK", "No");
                 main.lstTables.Items[0].Selected = true;
-                List<string> shown = null;
                 Ui.OnDialog<frmAlterTable>(() => Ui.Call(main, "MenuItem1_Click", main, none), f =>
                 {
                     Assert.Equal("T", f.Text);
