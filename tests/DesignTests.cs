@@ -133,6 +133,23 @@ namespace DataBuster.Tests
         }
 
         [Fact]
+        public void OpenWithNoFormChosenLeavesTheDesignerEmpty()
+        {
+            Ui.Run(() => WithDesigner((main, d) =>
+            {
+                NewForm(d, "PeopleForm");
+                Ui.Answer("Yes");
+                Ui.Call(d, "mnuCerrarFrm_Click", d, EventArgs.Empty);
+                Ui.Call(d, "mnuOpenForm_Click", d, EventArgs.Empty);
+                Ui.Call(d, "btnOpenForm_Click", d, EventArgs.Empty);
+                var menu = d.Menu.MenuItems[0].MenuItems;
+                Assert.False(Ui.Get<DetailView>(d, "DetailView1").Visible);
+                Assert.True(menu[0].Enabled && menu[1].Enabled);
+                Assert.False(menu[2].Enabled || menu[4].Enabled);
+            }));
+        }
+
+        [Fact]
         public void FormSettingsApplySavesTheFormAndFieldAndThePreviewAndTheRunFormFollow()
         {
             Ui.Run(() => WithDesigner((main, d) =>

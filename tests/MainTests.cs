@@ -86,6 +86,31 @@ namespace DataBuster.Tests
         }
 
         [Fact]
+        public void OpenCancelledOrNotMadeCompatibleLeavesTheWindowClosedWithTheConnection()
+        {
+            string plain = Path.Combine(Path.GetTempPath(), "plain-" + Path.GetRandomFileName() + ".cdb");
+            var cn = new Connection();
+            cn.Open();
+            cn.Execute("CREATE DATABASE '" + plain + "'");
+            cn.Close();
+            Ui.Run(() =>
+            {
+                frmMain main = clsStrt.frm1;
+                main.Show();
+                foreach (var answers in new[] { new[] { "Cancel" }, new[] { "Open|" + plain, "No" } })
+                {
+                    Ui.NewDatabase(main);
+                    Ui.Answer(answers);
+                    Ui.Call(main, "MenuItem18_Click", main, EventArgs.Empty);
+                    Assert.Equal(ConnectionState.Closed, main.cnDataFile.State);
+                    Assert.False(main.Panel1.Visible);
+                    Assert.Equal(3, main.ToolBar1.Buttons.Count);
+                    Assert.False(main.MenuBar.MenuItems[0].MenuItems[2].Enabled); // Forms
+                }
+            });
+        }
+
+        [Fact]
         public void CloseHidesTheListsAndClosesTheConnection()
         {
             Ui.Run(() =>

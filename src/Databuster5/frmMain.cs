@@ -1768,12 +1768,7 @@ namespace DataBuster
 		} 
 		private void OpenDatabase() 
 		{
-			if (this.cnDataFile.State == System.Data.ConnectionState.Open) 
-			{ 
-				this.cnDataFile.Close(); 
-				this.cnDataFile.ConnectionString = null;
-				Module2.gcDBName = null;
-			} 
+			this.CloseDB(); 
 
 			string reader; 
 			MsgBoxResult answer; 

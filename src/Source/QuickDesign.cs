@@ -3038,19 +3038,19 @@ namespace DataBuster
 				string itmName = LstForms.Items[LstForms.SelectedIndices[0]].Text;
 				OpenForm(itmName);
 				OpenFormCtl(itmName);
+				DetailView1.Visible = true;
+				checked
+				{
+					MenuBar.MenuItems[0].MenuItems[0].Enabled = false;
+					MenuBar.MenuItems[0].MenuItems[1].Enabled = false;
+					MenuBar.MenuItems[0].MenuItems[2].Enabled = true;
+					MenuBar.MenuItems[0].MenuItems[4].Enabled = true;
+				}
 			}
 			frmOpen.Visible = false;
 			btnOpenForm.Enabled = true;
 			btnCancelOpenForm.Enabled = true;
 			btnCloseOpenForm.Enabled = true;
-			DetailView1.Visible = true;
-			checked
-			{
-				MenuBar.MenuItems[0].MenuItems[0].Enabled = false;
-				MenuBar.MenuItems[0].MenuItems[1].Enabled = false;
-				MenuBar.MenuItems[0].MenuItems[2].Enabled = true;
-				MenuBar.MenuItems[0].MenuItems[4].Enabled = true;
-			}
 		}
 		
 		private void btnCloseOpenForm_Click(object sender, System.EventArgs e)
