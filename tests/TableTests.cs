@@ -155,10 +155,12 @@ namespace DataBuster.Tests
                 Ui.NewDatabase(main);
                 var f = new frmCreateTable(main);
                 Ui.Call(f, "MenuItem7_Click", f, none);
-                var shown = Ui.Answer("OK", "OK", "OK", "OK", "OK");
+                var shown = Ui.Answer("OK", "OK", "OK", "OK", "OK", "OK");
                 Ui.Call(f, "MenuItem10_Click", f, none);                    // no table name
                 f.txtTableName.Text = "T";
                 Ui.Call(f, "MenuItem10_Click", f, none);                    // no field name
+                f.txtFieldName.Text = "Name";
+                Ui.Call(f, "MenuItem10_Click", f, none);                    // no type
                 AddField(f, "Name:Text");                                   // Text with no length
                 Ui.Call(f, "MenuItem9_Click", f, none);                     // no fields
                 var key = new KeyPressEventArgs('x');
@@ -166,9 +168,10 @@ namespace DataBuster.Tests
                 Assert.True(key.Handled);
                 Assert.Contains("You need to enter Table name", shown[0]);
                 Assert.Contains("You need to enter field name", shown[1]);
-                Assert.Contains("You need to enter field length", shown[2]);
-                Assert.Contains("at least 1 field", shown[3]);
-                Assert.Contains("Input numbers only", shown[4]);
+                Assert.Contains("You need to choose field type", shown[2]);
+                Assert.Contains("You need to enter field length", shown[3]);
+                Assert.Contains("at least 1 field", shown[4]);
+                Assert.Contains("Input numbers only", shown[5]);
                 key = new KeyPressEventArgs('7');
                 Ui.Call(f, "txtFieldLength_KeyPress", f.txtFieldLength, key);
                 Assert.False(key.Handled);
@@ -255,6 +258,11 @@ namespace DataBuster.Tests
                     f.lstProperties.Items[1].Selected = true;
                     Ui.Call(f, "MenuItem8_Click", f, none);                 // Field > Rename
                     f.txtNewFieldName.Text = "City";
+                    f.lstProperties.Items[1].Selected = false;
+                    var shown = Ui.Answer("OK");
+                    Ui.Call(f, "Button4_Click", f, none);                   // no field selected any more
+                    Assert.Contains("No item has been selected.", shown[0]);
+                    f.lstProperties.Items[1].Selected = true;
                     Ui.Call(f, "Button4_Click", f, none);
                     Assert.Equal("Name City F3 F4 F5 F6 F7 F8", Columns(main, "T"));
 

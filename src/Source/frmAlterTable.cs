@@ -1917,10 +1917,21 @@ namespace DataBuster
 			if (string.Compare(txtNewTableName.Text, "", false) == 0) return;
 			InTheHand.AdoceNet.Connection dataCONN = new InTheHand.AdoceNet.Connection();
 			strSQL = "ALTER TABLE [" + EscapeName(m_TableName) + "] TO [" + EscapeName(this.txtNewTableName.Text) + "]";
-			dataCONN.Open(Module2.gcDBName);
-			dataCONN.ExecuteNonQuery(strSQL);
-			dataCONN.Close();
-			dataCONN.Dispose();
+			try
+			{
+				dataCONN.Open(Module2.gcDBName);
+				dataCONN.ExecuteNonQuery(strSQL);
+			}
+			catch (Exception Exception)
+			{
+				Interaction.MsgBox(Exception.Message, MsgBoxStyle.Critical, "Error renaming table");
+				return;
+			}
+			finally
+			{
+				dataCONN.Close();
+				dataCONN.Dispose();
+			}
 			m_TableName = txtNewTableName.Text;
 			txtTableName.Text = m_TableName;
 			i = clsStrt.frm1.lstTables.SelectedIndices[0];
@@ -2024,10 +2035,21 @@ namespace DataBuster
 				}
 
 				InTheHand.AdoceNet.Connection dataCONN = new InTheHand.AdoceNet.Connection();
-				dataCONN.Open(Module2.gcDBName);
-				dataCONN.ExecuteNonQuery(strSQL);
-				dataCONN.Close();
-				dataCONN.Dispose();
+				try
+				{
+					dataCONN.Open(Module2.gcDBName);
+					dataCONN.ExecuteNonQuery(strSQL);
+				}
+				catch (Exception Exception)
+				{
+					Interaction.MsgBox(Exception.Message, MsgBoxStyle.Critical, "Error adding field");
+					return;
+				}
+				finally
+				{
+					dataCONN.Close();
+					dataCONN.Dispose();
+				}
 
 				System.Windows.Forms.ListViewItem newItem = new System.Windows.Forms.ListViewItem();
 				newItem.Text = this.txtFieldName.Text;
@@ -2053,20 +2075,23 @@ namespace DataBuster
 				}
 				string strSQL;
 				strSQL = "ALTER TABLE [" + EscapeName(m_TableName) + "] DROP [" + EscapeName(lstProperties.Items[lstProperties.SelectedIndices[0]].Text) + "]";
-				lstProperties.Items.RemoveAt(lstProperties.SelectedIndices[0]);
 
 				var temp = new InTheHand.AdoceNet.Connection();
 				try
 				{
 					temp.Open(Module2.gcDBName);
 					temp.ExecuteNonQuery(strSQL);
-					temp.Close();
-					temp.Dispose();
+					lstProperties.Items.RemoveAt(lstProperties.SelectedIndices[0]);
 				}
 				catch (Exception Exception)
 				{
 					Interaction.MsgBox(strSQL, MsgBoxStyle.OkOnly);
 					Interaction.MsgBox(Exception.Message, MsgBoxStyle.Critical, "Error removing field");
+				}
+				finally
+				{
+					temp.Close();
+					temp.Dispose();
 				}
 
 			}
@@ -2080,11 +2105,11 @@ namespace DataBuster
 		private void MenuItem8_Click(System.Object sender, System.EventArgs e)
 		{
 			txtOldFieldName.Text = "";
-			txtFieldName.Text = "";
+			txtNewFieldName.Text = "";
 			if (lstProperties.SelectedIndices.Count == 1)
 			{
 				txtOldFieldName.Text = lstProperties.Items[lstProperties.SelectedIndices[0]].Text;
-				txtFieldName.Text = lstProperties.Items[lstProperties.SelectedIndices[0]].Text;
+				txtNewFieldName.Text = lstProperties.Items[lstProperties.SelectedIndices[0]].Text;
 				FormCenter(frmRenameField);
 			}
 		}
@@ -2107,6 +2132,11 @@ namespace DataBuster
 
 		private void Button4_Click(System.Object sender, System.EventArgs e)
 		{
+			if (lstProperties.SelectedIndices.Count == 0)
+			{
+				Interaction.MsgBox("No item has been selected.", MsgBoxStyle.Information, "No selection");
+				return;
+			}
 			var i = lstProperties.SelectedIndices[0];
 			if (string.Compare(txtNewFieldName.Text, "", false) == 0) return;
 			InTheHand.AdoceNet.Connection dataCONN = new InTheHand.AdoceNet.Connection();
@@ -2114,11 +2144,22 @@ namespace DataBuster
 				var withBlock = dataCONN;
 				string strSQL;
 				strSQL = "ALTER TABLE [" + EscapeName(m_TableName) + "] RENAME [" + EscapeName(txtOldFieldName.Text) + "] TO [" + EscapeName(txtNewFieldName.Text) + "]";
-				withBlock.Open(Module2.gcDBName);
-				withBlock.ExecuteNonQuery(strSQL);
+				try
+				{
+					withBlock.Open(Module2.gcDBName);
+					withBlock.ExecuteNonQuery(strSQL);
+				}
+				catch (Exception Exception)
+				{
+					Interaction.MsgBox(Exception.Message, MsgBoxStyle.Critical, "Error renaming field");
+					return;
+				}
+				finally
+				{
+					withBlock.Close();
+					withBlock.Dispose();
+				}
 				lstProperties.Items[lstProperties.SelectedIndices[0]].Text = txtNewFieldName.Text;
-				withBlock.Close();
-				withBlock.Dispose();
 				lstProperties.Items[i].Selected = false;
 
 				frmRenameField.Visible = false;

@@ -806,6 +806,10 @@ namespace DataBuster {
                 Microsoft.VisualBasic.Interaction.MsgBox("You need to enter field name before", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical)), "Form Factory");
                 this.txtFieldName.Focus();
             }
+            else if ((this.cboDataType.Items.IndexOf(this.cboDataType.Text) == -1)) {
+                Microsoft.VisualBasic.Interaction.MsgBox("You need to choose field type before", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical)), "Form Factory");
+                this.cboDataType.Focus();
+            }
             else if (((this.cboDataType.Text == "Text") 
                         && (this.txtFieldLength.Text == ""))) {
                 Microsoft.VisualBasic.Interaction.MsgBox("You need to enter field length before", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical)), "Form Factory");
