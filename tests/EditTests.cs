@@ -105,6 +105,12 @@ namespace DataBuster.Tests
                         GoToRow(edit, 2);
                         Assert.Equal("Cid, Record 3 of 3, row 2, rs 3", At(edit));
                     }, start);
+                main.Connection.Execute("DROP TABLE People"); // the form's table is gone: a message, no window
+                var shown = Ui.Answer("OK");
+                bool ran = false;
+                Run(main, edit => ran = true);
+                Assert.Contains("no such table: People", shown[0]);
+                Assert.False(ran);
                 Ui.Call(main, "CloseDB");
             });
         }
@@ -137,7 +143,19 @@ namespace DataBuster.Tests
                     Assert.Equal(1, Count(main, "WHERE Name = 'Bobby' AND rowid = 2"));
                     Assert.Equal("Bobby, Record 2 of 4, row 1, rs 2", At(edit));
 
+                    main.Connection.Execute("CREATE UNIQUE INDEX OneName ON People (Name)"); // a save it refuses says so
+                    items[0].Text = "Ann";
+                    shown = Ui.Answer("OK");
+                    Do(edit, "MenuItem10_Click");
+                    Assert.Contains("UNIQUE", shown[0]);
+                    Assert.Equal(1, Count(main, "WHERE Name = 'Bobby'"));
+
                     Do(edit, "MenuItem9_Click"); // Menu > Records > New: the fifth record is allowed
+                    items[0].Text = "Zed";
+                    shown = Ui.Answer("OK");
+                    Do(edit, "MenuItem10_Click"); // refused: nothing saved, the new record stays to be mended
+                    Assert.Contains("UNIQUE", shown[0]);
+                    Assert.Equal(4, Count(main, ""));
                     items[0].Text = "Eve";
                     Ui.Answer("OK");
                     Do(edit, "MenuItem10_Click");

@@ -2281,6 +2281,11 @@ namespace DataBuster
             }
             catch (Exception ex)
             {
+                rsFormTable.Dispose();
+                rsControlTable.Dispose();
+                DV.Items.Clear();
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, "Load Form");
+                return;
             }
 
             try
@@ -2309,6 +2314,9 @@ namespace DataBuster
             }
             catch (Exception ex)
             {
+                DV.Items.Clear();
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, "Load Form");
+                return;
             }
 
             TotalRecs = rsActiveTable.Count;
@@ -2613,6 +2621,7 @@ namespace DataBuster
                 DV.SelectedItem = null;
                 DV.Refresh();
                 DV.SelectedItem = DV.Items[0];
+                DisableEvents = false;
             }
         }
 
@@ -2652,7 +2661,7 @@ namespace DataBuster
                                 rsActiveTable.Fields[i].Value = DV.Items[i].Text;
                             }
 
-                            DV.Items[i].TextFont = new Font(DV.Items[i].TextFont.Name, DV.Items[i].TextFont.Size, DV.Items[i].TextFont.Style | FontStyle.Regular);
+                            DV.Items[i].TextFont = new Font(DV.Items[i].TextFont.Name, DV.Items[i].TextFont.Size, DV.Items[i].TextFont.Style & ~FontStyle.Bold);
                         }
                     }
                 }
@@ -2662,6 +2671,7 @@ namespace DataBuster
             }
             catch (Exception ex)
             {
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, "Update Error");
             }
 
             NewRec = false;
@@ -2696,7 +2706,7 @@ namespace DataBuster
                             rsActiveTable.Fields[i].Value = DV.Items[i].Text;
                         }
 
-                        DV.Items[i].TextFont = new Font(DV.Items[i].TextFont.Name, DV.Items[i].TextFont.Size, DV.Items[i].TextFont.Style | FontStyle.Regular);
+                        DV.Items[i].TextFont = new Font(DV.Items[i].TextFont.Name, DV.Items[i].TextFont.Size, DV.Items[i].TextFont.Style & ~FontStyle.Bold);
                     }
                 }
 
@@ -2704,6 +2714,9 @@ namespace DataBuster
             }
             catch (Exception ex)
             {
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, "Save new record");
+                DisableEvents = false;
+                return;
             }
 
             strItem = "New record saved with success!.";
@@ -2846,6 +2859,7 @@ namespace DataBuster
             rsFormTable.Close();
             rsFormTable.Dispose();
             NewRec = false;
+            DisableEvents = false;
         }
 
         private void btnGo_Click(object sender, EventArgs e)
