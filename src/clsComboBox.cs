@@ -181,6 +181,20 @@ namespace DataBuster
         {
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                m_graphics?.Dispose();
+                m_bmp?.Dispose();
+                m_brushFore?.Dispose();
+                m_brushDisabled?.Dispose();
+                m_brushFrame?.Dispose();
+                m_penFrame?.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         private void OnDayPickerCloseUp(object sender, EventArgs e)
         {
             if (CloseUpEvent != null)
@@ -204,6 +218,8 @@ namespace DataBuster
             {
                 return;
             }
+            m_graphics?.Dispose();
+            m_bmp?.Dispose();
             m_bmp = new Bitmap(Width, Height);
             m_graphics = Graphics.FromImage(m_bmp);
             checked
@@ -229,6 +245,7 @@ namespace DataBuster
             }
             if (m_brushFore == null || !m_brushFore.Color.Equals(ForeColor))
             {
+                m_brushFore?.Dispose();
                 m_brushFore = new SolidBrush(ForeColor);
             }
             if (m_brushDisabled == null)

@@ -137,6 +137,10 @@ namespace DataBuster
             {
                 base.OnKeyDown(e);
             }
+            else
+            {
+                e.Handled = true;
+            }
         }
 
         protected override void OnKeyPress(KeyPressEventArgs e)

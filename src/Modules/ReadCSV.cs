@@ -23,6 +23,10 @@ namespace DataBuster
                         if (Strings.Len(str) > 1)
                         {
                             num2 = Strings.InStr(2, str, strQuote, CompareMethod.Binary);
+                            while (num2 > 0 && StringType.StrCmp(Strings.Mid(str, num2 + 1, 1), strQuote, false) == 0)
+                            {
+                                num2 = Strings.InStr(num2 + 2, str, strQuote, CompareMethod.Binary); // a doubled quote is a quote in the value
+                            }
                             if (num2 == 0)
                             {
                                 num2 = Strings.Len(str) + 1;
@@ -33,7 +37,7 @@ namespace DataBuster
                             }
                             else
                             {
-                                text = Strings.Mid(str, 2, num2 - 2);
+                                text = Strings.Replace(Strings.Mid(str, 2, num2 - 2), strQuote + strQuote, strQuote);
                             }
                             if (num2 < Strings.Len(str))
                             {
