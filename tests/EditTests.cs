@@ -105,6 +105,8 @@ namespace DataBuster.Tests
                         GoToRow(edit, 2);
                         Assert.Equal("Cid, Record 3 of 3, row 2, rs 3", At(edit));
                     }, start);
+                main.Connection.Execute("DELETE FROM People"); // an empty table: the window opens on no records
+                Run(main, edit => Assert.Equal("No records.", Ui.Get<StatusBar>(edit, "SB").Text));
                 main.Connection.Execute("DROP TABLE People"); // the form's table is gone: a message, no window
                 var shown = Ui.Answer("OK");
                 bool ran = false;

@@ -2314,9 +2314,12 @@ namespace DataBuster
             }
             catch (Exception ex)
             {
-                DV.Items.Clear();
-                Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, "Load Form");
-                return;
+                if (rsActiveTable.Fields.Count == 0) // the table could not be opened
+                {
+                    DV.Items.Clear();
+                    Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, "Load Form");
+                    return;
+                }
             }
 
             TotalRecs = rsActiveTable.Count;
