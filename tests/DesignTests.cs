@@ -89,6 +89,12 @@ namespace DataBuster.Tests
                 Ui.Call(d, "mnuNewForm_Click", d, EventArgs.Empty);
                 var panel = Ui.Get<Panel>(d, "Panel3");
                 Assert.True(panel.Visible && panel.Bottom <= d.ClientSize.Height && panel.Right <= d.ClientSize.Width);
+                Ui.Get<TextBox>(d, "txtNewFrmName").Text = "NoTable";   // no table chosen: refused, nothing saved
+                var refused = Ui.Answer("OK");
+                Ui.Call(d, "btnCreateForm_Click", d, EventArgs.Empty);
+                Assert.Contains("can't be opened", refused[0]);
+                Assert.Equal(0, Read(main, "SELECT (SELECT COUNT(*) FROM FFQuickForms) + (SELECT COUNT(*) FROM FFQFSet) AS N", "N"));
+                Assert.True(panel.Visible && main.LstForms.Items.Count == 0);
                 var shown = NewForm(d, "PeopleForm");
                 Assert.Contains("'PeopleForm' created with success", shown[0]);
                 var fields = Ui.Get<ListView>(d, "lstProperties").Items;

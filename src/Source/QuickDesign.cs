@@ -2282,7 +2282,7 @@ namespace DataBuster
 			rsTable.Dispose();
 		}
 		
-		private void ListaDeCampos()
+		private bool ListaDeCampos()
 		{
 			int I;
 			rsTable = new InTheHand.AdoceNet.Recordset();
@@ -2297,7 +2297,10 @@ namespace DataBuster
 			{
 				ProjectData.SetProjectError(ex);
 				System.Exception exError = ex;
+				MessageBox.Show("Sorry, the table '" + cboTables.Text + "' can't be opened, you need to select a table to proceed.", "Form Design", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				rsTable.Dispose();
 				ProjectData.ClearProjectError();
+				return false;
 			}
 			checked
 			{
@@ -2314,6 +2317,7 @@ namespace DataBuster
 
 			rsTable.Close();
 			rsTable.Dispose();
+			return true;
 		}
 		
 		private int MaxId()
@@ -2466,11 +2470,10 @@ namespace DataBuster
 				MessageBox.Show("Sorry, '" + txtNewFrmName.Text + "' already exist, you need to use a diferent Form Name to proceed.", "Form Exist", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				txtNewFrmName.Focus();
 			}
-			else
+			else if (ListaDeCampos())
 			{
 				btnCreateForm.Enabled = false;
 				Panel3.Visible = false;
-				ListaDeCampos();
 				SaveNewFormData();
 				ItemsXList = new ListViewItem();
 				ItemsXList.Text = txtNewFrmName.Text;
@@ -2518,7 +2521,7 @@ namespace DataBuster
 			{
 				Graphics graph = pic.CreateGraphics();
 				graph.FillRectangle(myBrush, 0, 0, pic.Width, pic.Height);
-				myBrush.Dispose();
+				graph.Dispose();
 				return;
 			}
 			catch (System.Exception e)
@@ -2527,6 +2530,10 @@ namespace DataBuster
 				System.Exception ex = e;
 				Console.WriteLine(ex);
 				ProjectData.ClearProjectError();
+			}
+			finally
+			{
+				myBrush.Dispose();
 			}
 		}
 		
@@ -2562,27 +2569,28 @@ namespace DataBuster
 		private void DrawSizeRect(bool bEraseOnly)
 		{
 			var sizePen = new Pen(Color.Red);
+			Graphics sizeGraphics = this.CreateGraphics();
 			if (bErase)
 			{
 				if (!bSizing)
 				{
 					checked
 					{
-						this.CreateGraphics().DrawRectangle(sizePen, (int) rc_Left, (int) rc_Top, (int) (rc_Right - rc_Left), (int) (rc_Bottom - rc_Top));
+						sizeGraphics.DrawRectangle(sizePen, (int) rc_Left, (int) rc_Top, (int) (rc_Right - rc_Left), (int) (rc_Bottom - rc_Top));
 					}
 				}
 				else
 				{
 					checked
 					{
-						this.CreateGraphics().DrawRectangle(sizePen, (int) sizerc_Left, (int) sizerc_Top, (int) (sizerc_Right - sizerc_Left), (int) (sizerc_Bottom - sizerc_Top));
+						sizeGraphics.DrawRectangle(sizePen, (int) sizerc_Left, (int) sizerc_Top, (int) (sizerc_Right - sizerc_Left), (int) (sizerc_Bottom - sizerc_Top));
 					}
 				}
 			}
 			if (bEraseOnly)
 			{
 				bErase = false;
-				this.CreateGraphics().Clear(BackColor);
+				sizeGraphics.Clear(BackColor);
 			}
 			else
 			{
@@ -2594,18 +2602,20 @@ namespace DataBuster
 				{
 					checked
 					{
-						this.CreateGraphics().DrawRectangle(sizePen, (int) rc_Left, (int) rc_Top, (int) (rc_Right - rc_Left), (int) (rc_Bottom - rc_Top));
+						sizeGraphics.DrawRectangle(sizePen, (int) rc_Left, (int) rc_Top, (int) (rc_Right - rc_Left), (int) (rc_Bottom - rc_Top));
 					}
 				}
 				else
 				{
 					checked
 					{
-						this.CreateGraphics().DrawRectangle(sizePen, (int) sizerc_Left, (int) sizerc_Top, (int) (sizerc_Right - sizerc_Left), (int) (sizerc_Bottom - sizerc_Top));
+						sizeGraphics.DrawRectangle(sizePen, (int) sizerc_Left, (int) sizerc_Top, (int) (sizerc_Right - sizerc_Left), (int) (sizerc_Bottom - sizerc_Top));
 					}
 				}
 				bErase = true;
 			}
+			sizeGraphics.Dispose();
+			sizePen.Dispose();
 		}
 		
 		private void AttachControl(Control ctl)
@@ -2945,10 +2955,10 @@ namespace DataBuster
 		{
 			try
 			{
-				rsControlTable.Close();
-				rsControlTable.Dispose();
 				InputPanel1.Enabled = false;
 				InputPanel1.Dispose();
+				rsControlTable.Close();
+				rsControlTable.Dispose();
 				Close();
 			}
 			catch (System.Exception ex)
