@@ -93,11 +93,13 @@ namespace DataBuster.Tests
             cn.Open();
             cn.Execute("CREATE DATABASE '" + plain + "'");
             cn.Close();
+            string damaged = plain + ".bad.cdb";
+            File.WriteAllText(damaged, "not a database");
             Ui.Run(() =>
             {
                 frmMain main = clsStrt.frm1;
                 main.Show();
-                foreach (var answers in new[] { new[] { "Cancel" }, new[] { "Open|" + plain, "No" } })
+                foreach (var answers in new[] { new[] { "Cancel" }, new[] { "Open|" + plain, "No" }, new[] { "Open|" + damaged, "OK" } })
                 {
                     Ui.NewDatabase(main);
                     Ui.Answer(answers);

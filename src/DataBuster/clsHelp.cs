@@ -42,6 +42,8 @@ namespace DataBuster
             else
             {
                 lReturn = WaitForSingleObject(pi.hProcess, 0);
+                CloseHandle(pi.hThread);
+                CloseHandle(pi.hProcess);
                 result = true;
             }
             return result;

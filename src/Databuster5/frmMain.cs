@@ -1781,8 +1781,18 @@ namespace DataBuster
 			if (result == System.Windows.Forms.DialogResult.OK)  // Test result.
 			{
 				reader = this.dlgOpenDB.FileName; 
+				bool compatible;
+				try
+				{
+					compatible = this.CheckIfTableExist(reader);
+				}
+				catch (Exception)
+				{
+					Interaction.MsgBox("The selected file '" + reader + "' can't be opened as a database.", MsgBoxStyle.Critical, "Open Database");
+					return;
+				}
 				
-				if ((this.CheckIfTableExist(reader) == false)) 
+				if ((compatible == false)) 
 				{ 
 					answer = Interaction.MsgBox("The selected database look like is not created by CDB Factory.\r\nDo you want to make it compatible with this program?", MsgBoxStyle.YesNo, "Connvert Database");
 					if (answer == MsgBoxResult.Yes)
@@ -1875,6 +1885,8 @@ namespace DataBuster
 			rsFormTable.Open("SELECT * FROM FFQuickForms ORDER BY Id ASC", this.cnDataFile); 
 			LstForms.Items.Clear(); 
 			if ( rsFormTable.Count == 0 ){ 
+				rsFormTable.Close(); 
+				rsFormTable.Dispose(); 
 				return ; 
 			} 
 			LstForms.Visible = false; 
@@ -1944,24 +1956,30 @@ namespace DataBuster
 			int found = 0;
 			Connection cnCheck = new Connection();
 			Recordset rsCheck = new Recordset();
-			cnCheck.Open(DBName);
-			rsCheck.Open("MSysTables", cnCheck);
-			foreach (InTheHand.AdoceNet.FieldCollection rec in rsCheck)
+			try
 			{
-				switch (Convert.ToString(rec["TableName"].Value))
+				cnCheck.Open(DBName);
+				rsCheck.Open("MSysTables", cnCheck);
+				foreach (InTheHand.AdoceNet.FieldCollection rec in rsCheck)
 				{
-					case "FFQuickForms":
-					case "FFQFSet":
-					case "FFForms":
-					case "FFFControls":
-						found = found + 1;
-						break;
+					switch (Convert.ToString(rec["TableName"].Value))
+					{
+						case "FFQuickForms":
+						case "FFQFSet":
+						case "FFForms":
+						case "FFFControls":
+							found = found + 1;
+							break;
+					}
 				}
 			}
-			rsCheck.Close();
-			rsCheck.Dispose();
-			cnCheck.Close();
-			cnCheck.Dispose();
+			finally
+			{
+				rsCheck.Close();
+				rsCheck.Dispose();
+				cnCheck.Close();
+				cnCheck.Dispose();
+			}
 			return found == 4;
 		}
 		private void MEN_ExitApp_Click(object sender, System.EventArgs e)
