@@ -33,7 +33,7 @@ namespace DataBuster.Tests
                 Assert.Equal("none", modRegistry.GetSetting(app, "Main", "Missing", "none"));
                 Assert.Equal("", modRegistry.GetSetting(app, "", "Width", "none"));
                 modRegistry.DeleteSetting(app, "Main", "Width");
-                Assert.Equal("", modRegistry.GetSetting(app, "Main", "Width", "none"));
+                Assert.Equal("none", modRegistry.GetSetting(app, "Main", "Width", "none"));
             }
             finally
             {

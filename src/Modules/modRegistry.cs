@@ -8,7 +8,7 @@ namespace DataBuster
     [StandardModule]
     internal sealed class modRegistry
     {
-        private const string c_strKeyName = @"Software\\";
+        private const string c_strKeyName = @"Software\";
         private static string m_strDfltAppName = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
 
         internal static string GetSetting(string strAppName, string strSection, string strKey, string strDefault = "")
@@ -26,7 +26,7 @@ namespace DataBuster
                 {
                     strAppName = m_strDfltAppName;
                 }
-                regKey = OpenNETCF.Win32.Registry.LocalMachine.CreateSubKey(c_strKeyName + strAppName + @"\\" + strSection);
+                regKey = OpenNETCF.Win32.Registry.LocalMachine.CreateSubKey(c_strKeyName + strAppName + @"\" + strSection);
                 if (regKey.ValueCount == 0)
                 {
                     returnValue = strDefault;
@@ -61,7 +61,7 @@ namespace DataBuster
                     {
                         strAppName = m_strDfltAppName;
                     }
-                    regKey = OpenNETCF.Win32.Registry.LocalMachine.CreateSubKey(c_strKeyName + strAppName + @"\\" + strSection);
+                    regKey = OpenNETCF.Win32.Registry.LocalMachine.CreateSubKey(c_strKeyName + strAppName + @"\" + strSection);
                     regKey.SetValue(strKey, strSetting);
                 }
                 return;
@@ -102,7 +102,28 @@ namespace DataBuster
         }
         internal static void DeleteSetting(string strAppName, string strSection, string strKey)
         {
-            modRegistry.SaveSetting(strAppName, strSection, strKey, string.Empty);
+            RegistryKey regKey = default;
+            try
+            {
+                if (StringType.StrCmp(strAppName, string.Empty, false) == 0)
+                {
+                    strAppName = m_strDfltAppName;
+                }
+                regKey = OpenNETCF.Win32.Registry.LocalMachine.OpenSubKey(c_strKeyName + strAppName + @"\" + strSection, true);
+                regKey.DeleteValue(strKey);
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                ProjectData.ClearProjectError();
+            }
+            finally
+            {
+                if (regKey != null)
+                {
+                    regKey.Close();
+                }
+            }
         }
     }
 }

@@ -46,6 +46,12 @@ namespace OpenNETCF.Win32
             key.SetValue(name, value);
         }
 
+        // Throws when the value doesn't exist.
+        public void DeleteValue(string name)
+        {
+            key.DeleteValue(name);
+        }
+
         public void Close()
         {
             key.Close();
