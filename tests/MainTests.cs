@@ -46,9 +46,9 @@ namespace DataBuster.Tests
                 Ui.Call(main, "MenuItem18_Click", main, EventArgs.Empty);
                 Assert.Single(shown);
                 Assert.Equal(new[] { "Customers", "Orders" }, Texts(main.lstTables));
-                Assert.Equal(2, Module2.NumOfTables);
+                Assert.Equal(2, modGlobals.NumOfTables);
                 Assert.Equal(new[] { "Customers Form", "Orders Form" }, Texts(main.LstForms));
-                Assert.Equal(path, Module2.gcDBName);
+                Assert.Equal(path, modGlobals.gcDBName);
                 Assert.Equal(10, main.ToolBar1.Buttons.Count);
                 Ui.Call(main, "CloseDB");
             });

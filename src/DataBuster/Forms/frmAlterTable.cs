@@ -1919,7 +1919,7 @@ namespace DataBuster
 			strSQL = "ALTER TABLE [" + EscapeName(m_TableName) + "] TO [" + EscapeName(this.txtNewTableName.Text) + "]";
 			try
 			{
-				dataCONN.Open(Module2.gcDBName);
+				dataCONN.Open(modGlobals.gcDBName);
 				dataCONN.ExecuteNonQuery(strSQL);
 			}
 			catch (Exception Exception)
@@ -2037,7 +2037,7 @@ namespace DataBuster
 				InTheHand.AdoceNet.Connection dataCONN = new InTheHand.AdoceNet.Connection();
 				try
 				{
-					dataCONN.Open(Module2.gcDBName);
+					dataCONN.Open(modGlobals.gcDBName);
 					dataCONN.ExecuteNonQuery(strSQL);
 				}
 				catch (Exception Exception)
@@ -2079,7 +2079,7 @@ namespace DataBuster
 				var temp = new InTheHand.AdoceNet.Connection();
 				try
 				{
-					temp.Open(Module2.gcDBName);
+					temp.Open(modGlobals.gcDBName);
 					temp.ExecuteNonQuery(strSQL);
 					lstProperties.Items.RemoveAt(lstProperties.SelectedIndices[0]);
 				}
@@ -2146,7 +2146,7 @@ namespace DataBuster
 				strSQL = "ALTER TABLE [" + EscapeName(m_TableName) + "] RENAME [" + EscapeName(txtOldFieldName.Text) + "] TO [" + EscapeName(txtNewFieldName.Text) + "]";
 				try
 				{
-					withBlock.Open(Module2.gcDBName);
+					withBlock.Open(modGlobals.gcDBName);
 					withBlock.ExecuteNonQuery(strSQL);
 				}
 				catch (Exception Exception)

@@ -949,7 +949,7 @@ namespace DataBuster {
                 int ih = 0;
                 ih = (this.lstProperties.Items.Count - 1);
                 for (i = 0; (i <= ih); i++) {
-                    Module2.gaFieldList = ((string[])(Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(((System.Array)(Module2.gaFieldList)), new string[(i + 1)])));
+                    modGlobals.gaFieldList = ((string[])(Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(((System.Array)(modGlobals.gaFieldList)), new string[(i + 1)])));
                     dName = this.QuoteIdentifier(this.lstProperties.Items[i].Text);
                     fType = this.lstProperties.Items[i].SubItems[1].Text;
                     if ((fType == "Text")) {
@@ -989,14 +989,14 @@ namespace DataBuster {
                         withennKeyword = "";
                     }
 
-                    Module2.gaFieldList[i] = (((((dName + " ") 
+                    modGlobals.gaFieldList[i] = (((((dName + " ") 
                                     + (sqlType + " ")) 
                                     + withennKeyword)));
                     if ((i == ih)) {
-                        SQLString = (SQLString + Module2.gaFieldList[i]);
+                        SQLString = (SQLString + modGlobals.gaFieldList[i]);
                     }
                     else {
-                        SQLString = (((SQLString + Module2.gaFieldList[i]) + ", "));
+                        SQLString = (((SQLString + modGlobals.gaFieldList[i]) + ", "));
                     }
                 }
 
@@ -1115,7 +1115,7 @@ namespace DataBuster {
             this.rsQfrms.AddNew();
             this.rsQfrms.Fields["Id"].Value = NewID;
             this.rsQfrms.Fields["FormName"].Value = FormName;
-            this.rsQfrms.Fields["DBName"].Value = Module2.gcDBName;
+            this.rsQfrms.Fields["DBName"].Value = modGlobals.gcDBName;
             this.rsQfrms.Fields["TableName"].Value = this.txtTableName.Text;
             this.rsQfrms.Fields["chkTitle"].Value = true;
             this.rsQfrms.Fields["Title"].Value = this.txtTableName.Text;

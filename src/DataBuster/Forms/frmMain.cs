@@ -1807,7 +1807,7 @@ namespace DataBuster
 				} 
 
 				this.cnDataFile.Open(reader); 
-				Module2.gcDBName = reader; 
+				modGlobals.gcDBName = reader; 
 				this.ListTables(); 
 				this.InitializeMyToolBar2(); 
 			}
@@ -1840,7 +1840,7 @@ namespace DataBuster
 					if (this.cnDataFile.State == ConnectionState.Open)
 					{
 						this.cnDataFile.Close();
-						Module2.gcDBName = "";
+						modGlobals.gcDBName = "";
 					}
 					command = "DROP DATABASE '" + EscapeSql(vfileName) + "'";
 					rs = new Recordset();
@@ -1871,8 +1871,8 @@ namespace DataBuster
 					this.cnDataFile.Close();
 					this.cnDataFile.ConnectionString = null;
 				}
-				Module2.gcDBName = reader;
-				this.CreateNewDB(Module2.gcDBName);
+				modGlobals.gcDBName = reader;
+				this.CreateNewDB(modGlobals.gcDBName);
 				this.cnDataFile.Open(reader);
 				this.ListTables();
 				this.InitializeMyToolBar2();
@@ -1911,7 +1911,7 @@ namespace DataBuster
 			this.rsTables.Open("MSysTables", this.cnDataFile); 
 
 			lstTables.Items.Clear(); 
-			Module2.NumOfTables = 0; 
+			modGlobals.NumOfTables = 0; 
 			lstTables.Visible = false; 
 
 			foreach (InTheHand.AdoceNet.FieldCollection rec in this.rsTables) 
@@ -1932,9 +1932,9 @@ namespace DataBuster
 						ListView1.ImageIndex = 1; 
 						this.lstTables.Items.Add(ListView1); 
 						
-						Module2.gaTableList = (string[]) Utils.CopyArray((System.Array) Module2.gaTableList, new string[checked(Module2.NumOfTables + 1)]); 
-						Module2.gaTableList[Module2.NumOfTables] = rec["TableName"].Value.ToString(); 
-						Module2.NumOfTables = checked(Module2.NumOfTables + 1);
+						modGlobals.gaTableList = (string[]) Utils.CopyArray((System.Array) modGlobals.gaTableList, new string[checked(modGlobals.NumOfTables + 1)]); 
+						modGlobals.gaTableList[modGlobals.NumOfTables] = rec["TableName"].Value.ToString(); 
+						modGlobals.NumOfTables = checked(modGlobals.NumOfTables + 1);
 					} 
 					else 
 					{ 
@@ -1947,7 +1947,7 @@ namespace DataBuster
 			this.rsTables.Dispose(); 
 			this.lstTables.Refresh(); 
 			this.lstTables.Visible = true; 
-			Module2.DBOpen = false; 
+			modGlobals.DBOpen = false; 
 		
 			ListForms();
 		}
@@ -2267,7 +2267,7 @@ namespace DataBuster
 			{
 				this.cnDataFile.Close();
 				this.cnDataFile.ConnectionString = null;
-				Module2.gcDBName = null;
+				modGlobals.gcDBName = null;
 			}
 		}
 		private void MEN_NewTable_Click(object sender, System.EventArgs e)

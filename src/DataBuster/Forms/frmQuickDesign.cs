@@ -2170,7 +2170,7 @@ namespace DataBuster
 			rsFormTable.Fields["FormName"].Value = txtNewFrmName.Text;
 			rsFormTable.Fields["chkTitle"].Value = true;
 			rsFormTable.Fields["Title"].Value = txtNewFrmName.Text;
-			rsFormTable.Fields["DBName"].Value = Module2.gcDBName;
+			rsFormTable.Fields["DBName"].Value = modGlobals.gcDBName;
 			rsFormTable.Fields["TableName"].Value = cboTables.Text;
 			rsFormTable.Fields["DVX"].Value = 0;
 			rsFormTable.Fields["DVY"].Value = 10;
@@ -2254,16 +2254,16 @@ namespace DataBuster
 			if (cboTables.SelectedIndex != -1)
 			{
 				rsTable.Open(m_TableName, m_Parent.Connection);
-				Module2.NumOfFields = rsTable.Fields.Count;
+				modGlobals.NumOfFields = rsTable.Fields.Count;
 				try
 				{
 				checked
 					{
-						for (I = 0; I <= Module2.NumOfFields - 1; I++)
+						for (I = 0; I <= modGlobals.NumOfFields - 1; I++)
 						{
-							Module2.gaFieldList = (string[]) Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(Module2.gaFieldList, new string[I + 1]);
-							Module2.gaFieldList[I] = rsTable.Fields[I].Name;
-							((Resco.Controls.ItemComboBox) (DVForm.Items["cboFields"])).Add(Module2.gaFieldList[I]);
+							modGlobals.gaFieldList = (string[]) Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(modGlobals.gaFieldList, new string[I + 1]);
+							modGlobals.gaFieldList[I] = rsTable.Fields[I].Name;
+							((Resco.Controls.ItemComboBox) (DVForm.Items["cboFields"])).Add(modGlobals.gaFieldList[I]);
 							rsTable.MoveNext();
 						}
 					}
@@ -2452,10 +2452,10 @@ namespace DataBuster
 			txtNewFrmName.Text = "";
 			FormCenter(Panel3);
 			cboTables.Items.Clear();
-			Module2.NumOfTables = clsStrt.frm1.lstTables.Items.Count;
+			modGlobals.NumOfTables = clsStrt.frm1.lstTables.Items.Count;
 			checked
 			{
-				for (I = 0; I <= Module2.NumOfTables - 1; I++)
+				for (I = 0; I <= modGlobals.NumOfTables - 1; I++)
 				{
 					cboTables.Items.Add(clsStrt.frm1.lstTables.Items[I].Text);
 				}

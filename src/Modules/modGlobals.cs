@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace DataBuster
 {
     [StandardModule]
-    internal sealed class Module2
+    internal sealed class modGlobals
     {
         public static string gcDBName;
 
