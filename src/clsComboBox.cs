@@ -89,8 +89,7 @@ namespace DataBuster
         {
             get
             {
-                string result = mTag;
-                return result;
+                return mTag;
             }
             set
             {
@@ -102,8 +101,7 @@ namespace DataBuster
         {
             get
             {
-                int result = mControlNumber;
-                return result;
+                return mControlNumber;
             }
             set
             {
@@ -115,8 +113,7 @@ namespace DataBuster
         {
             get
             {
-                int result = mFieldNum;
-                return result;
+                return mFieldNum;
             }
             set
             {
@@ -128,8 +125,7 @@ namespace DataBuster
         {
             get
             {
-                string result = mLinkedToField;
-                return result;
+                return mLinkedToField;
             }
             set
             {
@@ -141,8 +137,7 @@ namespace DataBuster
         {
             get
             {
-                DateTime result = DateTime.MaxValue;
-                return result;
+                return DateTime.MaxValue;
             }
         }
 
@@ -150,8 +145,7 @@ namespace DataBuster
         {
             get
             {
-                DateTime result = DateTime.MinValue;
-                return result;
+                return DateTime.MinValue;
             }
         }
 
@@ -163,11 +157,11 @@ namespace DataBuster
             Size stringSize = m_graphics.MeasureString(Text, Font).ToSize();
             if (Enabled)
             {
-                m_graphics.DrawString(Text, Font, m_brushFore, 4f, checked((float)(Height - stringSize.Height) / 2f));
+                m_graphics.DrawString(Text, Font, m_brushFore, 4f, checked((Height - stringSize.Height) / 2f));
             }
             else
             {
-                m_graphics.DrawString(Text, Font, m_brushDisabled, 4f, checked((float)(Height - stringSize.Height) / 2f));
+                m_graphics.DrawString(Text, Font, m_brushDisabled, 4f, checked((Height - stringSize.Height) / 2f));
             }
             m_graphics.FillPolygon(m_brushFrame, m_arrowPoints);
             checked
@@ -225,10 +219,10 @@ namespace DataBuster
             checked
             {
                 m_arrowPoints[0].X = Width - ConstValues.DropArrowSize.Width - 4;
-                m_arrowPoints[0].Y = (int)Math.Round((double)(Height - ConstValues.DropArrowSize.Height + 1) / 2.0);
+                m_arrowPoints[0].Y = (int)Math.Round((Height - ConstValues.DropArrowSize.Height + 1) / 2.0);
                 m_arrowPoints[1].X = m_arrowPoints[0].X + ConstValues.DropArrowSize.Width;
                 m_arrowPoints[1].Y = m_arrowPoints[0].Y;
-                m_arrowPoints[2].X = m_arrowPoints[0].X + (int)Math.Round((double)ConstValues.DropArrowSize.Width / 2.0);
+                m_arrowPoints[2].X = m_arrowPoints[0].X + (int)Math.Round(ConstValues.DropArrowSize.Width / 2.0);
                 m_arrowPoints[2].Y = m_arrowPoints[0].Y + ConstValues.DropArrowSize.Height;
             }
         }

@@ -37,8 +37,7 @@ namespace DataBuster
         {
             get
             {
-                string result = mTag;
-                return result;
+                return mTag;
             }
             set
             {
@@ -50,8 +49,7 @@ namespace DataBuster
         {
             get
             {
-                int result = mControlNumber;
-                return result;
+                return mControlNumber;
             }
             set
             {
@@ -63,8 +61,7 @@ namespace DataBuster
         {
             get
             {
-                int result = mFieldNum;
-                return result;
+                return mFieldNum;
             }
             set
             {
@@ -76,8 +73,7 @@ namespace DataBuster
         {
             get
             {
-                string result = mLinkedToField;
-                return result;
+                return mLinkedToField;
             }
             set
             {
@@ -89,8 +85,7 @@ namespace DataBuster
         {
             get
             {
-                BorderStyle result = bStyle;
-                return result;
+                return bStyle;
             }
             set
             {
@@ -102,8 +97,7 @@ namespace DataBuster
         {
             get
             {
-                string result = fntName;
-                return result;
+                return fntName;
             }
             set
             {
@@ -115,8 +109,7 @@ namespace DataBuster
         {
             get
             {
-                int result = fntSize;
-                return result;
+                return fntSize;
             }
             set
             {
@@ -128,8 +121,7 @@ namespace DataBuster
         {
             get
             {
-                FontStyle result = fntStyle;
-                return result;
+                return fntStyle;
             }
             set
             {
@@ -141,8 +133,7 @@ namespace DataBuster
         {
             get
             {
-                ContentAlignment result = txtAlignment;
-                return result;
+                return txtAlignment;
             }
             set
             {

@@ -30,8 +30,7 @@ namespace DataBuster
         {
             get
             {
-                string result = fntName;
-                return result;
+                return fntName;
             }
             set
             {
@@ -43,8 +42,7 @@ namespace DataBuster
         {
             get
             {
-                int result = mFieldNum;
-                return result;
+                return mFieldNum;
             }
             set
             {
@@ -56,8 +54,7 @@ namespace DataBuster
         {
             get
             {
-                int result = fntSize;
-                return result;
+                return fntSize;
             }
             set
             {
@@ -69,8 +66,7 @@ namespace DataBuster
         {
             get
             {
-                FontStyle result = fntStyle;
-                return result;
+                return fntStyle;
             }
             set
             {
@@ -82,8 +78,7 @@ namespace DataBuster
         {
             get
             {
-                bool result = mLocked;
-                return result;
+                return mLocked;
             }
             set
             {
@@ -95,8 +90,7 @@ namespace DataBuster
         {
             get
             {
-                string result = mTag;
-                return result;
+                return mTag;
             }
             set
             {
@@ -108,8 +102,7 @@ namespace DataBuster
         {
             get
             {
-                string result = mLinkedToField;
-                return result;
+                return mLinkedToField;
             }
             set
             {
@@ -121,8 +114,7 @@ namespace DataBuster
         {
             get
             {
-                InputPanel result = mInputPanel;
-                return result;
+                return mInputPanel;
             }
             set
             {
