@@ -10,91 +10,91 @@ namespace DataBuster
         {
             checked
             {
-                string text;
-                int num = 0;
-                int num2 = 1;
-                string str = strSource;
-                object[] array = new object[1];
-                while (num2 > 0)
+                string strValue;
+                int intCount = 0;
+                int intPos = 1;
+                string strRest = strSource;
+                object[] arrValues = new object[1];
+                while (intPos > 0)
                 {
-                    if (Strings.Len(str) > 0 & StringType.StrCmp(Strings.Left(Strings.LTrim(str), 1), strQuote, false) == 0)
+                    if (Strings.Len(strRest) > 0 & StringType.StrCmp(Strings.Left(Strings.LTrim(strRest), 1), strQuote, false) == 0)
                     {
-                        str = Strings.LTrim(str);
-                        if (Strings.Len(str) > 1)
+                        strRest = Strings.LTrim(strRest);
+                        if (Strings.Len(strRest) > 1)
                         {
-                            num2 = Strings.InStr(2, str, strQuote, CompareMethod.Binary);
-                            while (num2 > 0 && StringType.StrCmp(Strings.Mid(str, num2 + 1, 1), strQuote, false) == 0)
+                            intPos = Strings.InStr(2, strRest, strQuote, CompareMethod.Binary);
+                            while (intPos > 0 && StringType.StrCmp(Strings.Mid(strRest, intPos + 1, 1), strQuote, false) == 0)
                             {
-                                num2 = Strings.InStr(num2 + 2, str, strQuote, CompareMethod.Binary); // a doubled quote is a quote in the value
+                                intPos = Strings.InStr(intPos + 2, strRest, strQuote, CompareMethod.Binary); // a doubled quote is a quote in the value
                             }
-                            if (num2 == 0)
+                            if (intPos == 0)
                             {
-                                num2 = Strings.Len(str) + 1;
+                                intPos = Strings.Len(strRest) + 1;
                             }
-                            if (num2 == 2)
+                            if (intPos == 2)
                             {
-                                text = "";
-                            }
-                            else
-                            {
-                                text = Strings.Replace(Strings.Mid(str, 2, num2 - 2), strQuote + strQuote, strQuote);
-                            }
-                            if (num2 < Strings.Len(str))
-                            {
-                                num2 = Strings.InStr(num2 + 1, str, strDelimiter, CompareMethod.Binary);
+                                strValue = "";
                             }
                             else
                             {
-                                num2 = 0;
+                                strValue = Strings.Replace(Strings.Mid(strRest, 2, intPos - 2), strQuote + strQuote, strQuote);
+                            }
+                            if (intPos < Strings.Len(strRest))
+                            {
+                                intPos = Strings.InStr(intPos + 1, strRest, strDelimiter, CompareMethod.Binary);
+                            }
+                            else
+                            {
+                                intPos = 0;
                             }
                         }
                         else
                         {
-                            text = "";
-                            num2 = 0;
+                            strValue = "";
+                            intPos = 0;
                         }
                     }
-                    else if (Strings.Len(str) > 0)
+                    else if (Strings.Len(strRest) > 0)
                     {
-                        num2 = Strings.InStr(1, str, strDelimiter, CompareMethod.Binary);
-                        if (num2 == 0)
+                        intPos = Strings.InStr(1, strRest, strDelimiter, CompareMethod.Binary);
+                        if (intPos == 0)
                         {
-                            num2 = Strings.Len(str) + 1;
+                            intPos = Strings.Len(strRest) + 1;
                         }
-                        if (num2 == 1)
+                        if (intPos == 1)
                         {
-                            text = "";
+                            strValue = "";
                         }
                         else
                         {
-                            text = Strings.Left(str, num2 - 1);
+                            strValue = Strings.Left(strRest, intPos - 1);
                         }
-                        if (num2 > Strings.Len(str))
+                        if (intPos > Strings.Len(strRest))
                         {
-                            num2 = 0;
+                            intPos = 0;
                         }
                     }
                     else
                     {
-                        text = "";
-                        num2 = 0;
+                        strValue = "";
+                        intPos = 0;
                     }
-                    if (num2 == Strings.Len(str) | num2 == 0)
+                    if (intPos == Strings.Len(strRest) | intPos == 0)
                     {
-                        str = "";
+                        strRest = "";
                     }
                     else
                     {
-                        str = Strings.Right(str, Strings.Len(str) - num2);
+                        strRest = Strings.Right(strRest, Strings.Len(strRest) - intPos);
                     }
-                    if (num > 0)
+                    if (intCount > 0)
                     {
-                        array = (object[])Utils.CopyArray(array, new object[Information.UBound(array, 1) + 1 + 1]);
+                        arrValues = (object[])Utils.CopyArray(arrValues, new object[Information.UBound(arrValues, 1) + 1 + 1]);
                     }
-                    array[Information.UBound(array, 1)] = text;
-                    num++;
+                    arrValues[Information.UBound(arrValues, 1)] = strValue;
+                    intCount++;
                 }
-                return array;
+                return arrValues;
             }
         }
     }
