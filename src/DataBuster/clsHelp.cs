@@ -25,10 +25,8 @@ namespace DataBuster
         public static bool CreateProcess(string ExeName, string CmdLine, ProcessInfo pi)
         {
             bool result;
-            int hProcess = -1;
             int lReturn;
             byte[] si;
-            int lErr = 0;
             if (pi == null)
             {
                 pi = new ProcessInfo();
