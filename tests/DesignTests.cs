@@ -7,7 +7,7 @@ using Xunit;
 
 namespace DataBuster.Tests
 {
-    // Menu > Forms > Design: frmQuickDesign (jobs 15-19) and the rules they rest on.
+    // Menu > Forms > Design: frmQuickDesign and the rules it rests on.
     public class DesignTests
     {
         // A fresh database with a table People (Name, Age, City), the designer open on it; closes both after the body.

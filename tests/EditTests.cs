@@ -7,7 +7,7 @@ using Xunit;
 
 namespace DataBuster.Tests
 {
-    // Jobs 20-25: running a saved form (frmEdit) over a table of a database the user made.
+    // Running a saved form (frmEdit) over a table of a database the user made.
     public class EditTests
     {
         static readonly string[] Names = { "Ann", "Bob", "Cid", "Dan", "Eve", "Fay" };

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace DataBuster.Tests
 {
-    // The parts with no menu of their own (job 26).
+    // The parts with no menu of their own.
     public class MainPartsTests
     {
         [Fact]

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace DataBuster.Tests
 {
-    // Jobs 13 (Menu > Tables > New, frmCreateTable) and 14 (Menu > Tables > Open, frmAlterTable).
+    // Menu > Tables > New (frmCreateTable) and Menu > Tables > Open (frmAlterTable).
     public class TableTests
     {
         static readonly EventArgs none = EventArgs.Empty;
@@ -146,7 +146,7 @@ namespace DataBuster.Tests
         }
 
         [Fact]
-        public void CreateTableRefusesWhatTheJobRefuses()
+        public void CreateTableRefusesIncompleteFieldsAndTakenNames()
         {
             Ui.Run(() =>
             {
