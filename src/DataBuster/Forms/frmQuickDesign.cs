@@ -1877,7 +1877,7 @@ namespace DataBuster
 					stdCtl = new int[I + 1];
 					lista[I] = Conversions.ToString(rsControlTable.Fields["FieldName"].Value);
 					stdCtl[I] = Conversions.ToInteger(rsControlTable.Fields["CtlType"].Value);
-					((Resco.Controls.ItemComboBox) (DVForm.Items["cboFields"])).Add((string) lista[I]);
+					((Resco.Controls.ItemComboBox) (DVForm.Items["cboFields"])).Add(lista[I]);
 
 					switch (Conversions.ToInteger(rsControlTable.Fields["CtlType"].Value))
 					{
@@ -2221,7 +2221,7 @@ namespace DataBuster
 		private void GetFieldData(int fieldId)
 		{
 			rsControlTable.AbsolutePosition = fieldId;
-			((Resco.Controls.ItemComboBox) (DVForm.Items["cboControls"])).SelectedIndex = (int) Conversions.ToInteger(rsControlTable.Fields["CtlType"].Value);
+			((Resco.Controls.ItemComboBox) (DVForm.Items["cboControls"])).SelectedIndex = Conversions.ToInteger(rsControlTable.Fields["CtlType"].Value);
 			DVForm.Items["cboControls"].LabelBackColor = Color.Transparent;
 			DVForm.Items["txtLabel"].Text = Conversions.ToString(rsControlTable.Fields["Label"].Value);
 			DVForm.Items["txtLabel"].LabelBackColor = Color.Transparent;
@@ -2233,7 +2233,7 @@ namespace DataBuster
 			DVForm.Items["txtText"].LabelBackColor = Color.Transparent;
 			DVForm.Items["txtHeight"].Value = RuntimeHelpers.GetObjectValue(rsControlTable.Fields["CtlHeight"].Value);
 			DVForm.Items["txtHeight"].LabelBackColor = Color.Transparent;
-			((Resco.Controls.ItemCheckBox) (DVForm.Items["txtMultiLine"])).Checked = (bool) Conversions.ToBoolean(rsControlTable.Fields["CtlMultiLine"].Value);
+			((Resco.Controls.ItemCheckBox) (DVForm.Items["txtMultiLine"])).Checked = Conversions.ToBoolean(rsControlTable.Fields["CtlMultiLine"].Value);
 			DVForm.Items["txtMultiLine"].LabelBackColor = Color.Transparent;
 			DVForm.Items["txtForeColor"].TextBackColor = Color.FromArgb(Conversions.ToInteger(rsControlTable.Fields["TextForeColor"].Value));
 			DVForm.Items["txtForeColor"].LabelBackColor = Color.Transparent;
