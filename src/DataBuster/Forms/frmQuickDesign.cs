@@ -2296,7 +2296,6 @@ namespace DataBuster
 			catch (System.Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				System.Exception exError = ex;
 				MessageBox.Show("Sorry, the table '" + cboTables.Text + "' can't be opened, you need to select a table to proceed.", "Form Design", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				rsTable.Dispose();
 				ProjectData.ClearProjectError();
@@ -2524,10 +2523,9 @@ namespace DataBuster
 				graph.Dispose();
 				return;
 			}
-			catch (System.Exception e)
+			catch (System.Exception ex)
 			{
-				ProjectData.SetProjectError(e);
-				System.Exception ex = e;
+				ProjectData.SetProjectError(ex);
 				Console.WriteLine(ex);
 				ProjectData.ClearProjectError();
 			}
@@ -2964,7 +2962,6 @@ namespace DataBuster
 			catch (System.Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				System.Exception exError = ex;
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -3103,8 +3100,7 @@ namespace DataBuster
 		
 		private void DVForm_PageChanging(object sender, Resco.Controls.PageChangeEventArgs e)
 		{
-			int oldPageIndex = e.OldPageIndex;
-			if (oldPageIndex == 0)
+			if (e.OldPageIndex == 0)
 			{
 				OrderPageValidate();
 			}
@@ -3113,7 +3109,6 @@ namespace DataBuster
 		
 		private void DVForm_ItemChanged(object sender, Resco.Controls.ItemEventArgs e)
 		{
-			int idx;
 			e.item.LabelBackColor = Color.Purple;
 			string itemName = e.Name;
 			if (Operators.CompareString(itemName, "cboFields", false) == 0)
@@ -3123,8 +3118,7 @@ namespace DataBuster
 					checked
 					{
 						int ctlId = ((Resco.Controls.ItemComboBox) (DVForm.Items["cboFields"])).SelectedIndex;
-						idx = ctlId + 1;
-						GetFieldData(idx);
+						GetFieldData(ctlId + 1);
 					}
 				}
 			}
