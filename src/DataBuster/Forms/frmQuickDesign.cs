@@ -2147,13 +2147,13 @@ namespace DataBuster
 			}
 		}
 
-		private void CreateLabels(Control lbl2, string txt)
+		private void CreateLabels(Control ctlOld, string txt)
 		{
 			lbl = new clsLabel();
-			lbl.Location = lbl2.Location;
-			lbl.Size = lbl2.Size;
-			lbl2.Parent.Controls.Add(lbl);
-			lbl2.Parent.Controls.Remove(lbl2);
+			lbl.Location = ctlOld.Location;
+			lbl.Size = ctlOld.Size;
+			ctlOld.Parent.Controls.Add(lbl);
+			ctlOld.Parent.Controls.Remove(ctlOld);
 			lbl.BackColor = Color.Blue;
 			lbl.ForeColor = Color.White;
 		}
@@ -2345,7 +2345,7 @@ namespace DataBuster
 		private bool FormExist(string FN)
 		{
 			int I;
-			bool functionReturnValue = false;
+			bool bExists = false;
 			string itemText;
 			checked
 			{
@@ -2354,17 +2354,17 @@ namespace DataBuster
 					itemText = Strings.UCase(clsStrt.frm1.LstForms.Items[I].Text);
 					if (Operators.CompareString(itemText, Strings.UCase(FN), false) == 0)
 					{
-						functionReturnValue = true;
+						bExists = true;
 					}
 				}
 			}
 
-			return functionReturnValue;
+			return bExists;
 		}
 		
 		private void OpenForm(string frmName)
 		{
-			int Top, Left, Width, Height;
+			int intTop, intLeft, intWidth, intHeight;
 			rsFormTable = new InTheHand.AdoceNet.Recordset();
 			string Sql = "SELECT * FROM FFQuickForms WHERE FormName = '" + Strings.Replace(frmName, "'", "''") + "'";
 			rsFormTable.Open(Sql, m_Parent.Connection, InTheHand.AdoceNet.LockType.Optimistic);
@@ -2383,16 +2383,16 @@ namespace DataBuster
 			DVForm.Items["frmBackColor"].LabelBackColor = Color.Transparent;
 			DVForm.Items["txtComments"].Text = Conversions.ToString(rsFormTable.Fields["Description"].Value);
 			DVForm.Items["txtComments"].LabelBackColor = Color.Transparent;
-			Left = Conversions.ToInteger(rsFormTable.Fields["DVX"].Value);
-			Top = Conversions.ToInteger(rsFormTable.Fields["DVY"].Value);
-			Width = Conversions.ToInteger(rsFormTable.Fields["DVWidth"].Value);
-			Height = Conversions.ToInteger(rsFormTable.Fields["DVHeight"].Value);
+			intLeft = Conversions.ToInteger(rsFormTable.Fields["DVX"].Value);
+			intTop = Conversions.ToInteger(rsFormTable.Fields["DVY"].Value);
+			intWidth = Conversions.ToInteger(rsFormTable.Fields["DVWidth"].Value);
+			intHeight = Conversions.ToInteger(rsFormTable.Fields["DVHeight"].Value);
 			DisableEvents = false;
 			System.Windows.Forms.Cursor.Current = Cursors.Default;
-			DetailView1.Left = Left;
-			DetailView1.Top = Top;
-			DetailView1.Width = Width;
-			DetailView1.Height = Height;
+			DetailView1.Left = intLeft;
+			DetailView1.Top = intTop;
+			DetailView1.Width = intWidth;
+			DetailView1.Height = intHeight;
 			DetailView1.ForeColor = Color.FromArgb(Conversions.ToInteger(rsFormTable.Fields["frmForeColor"].Value));
 			DetailView1.BackColor = Color.FromArgb(Conversions.ToInteger(rsFormTable.Fields["frmBackColor"].Value));
 			ForeColor = Color.FromArgb(Conversions.ToInteger(rsFormTable.Fields["frmForeColor"].Value));
@@ -2620,16 +2620,16 @@ namespace DataBuster
 		{
 			checked
 			{
-				long GridSize = 0L;
+				long lGap = 0L;
 				CurCtl = ctl;
-				pTL.Location = new System.Drawing.Point((int) (CurCtl.Left - pTL.Width - GridSize), (int) (CurCtl.Top - pTL.Height - GridSize));
-				pT.Location = new System.Drawing.Point(CurCtl.Left + (CurCtl.Width - pT.Width) / 2, (int) (CurCtl.Top - pT.Height - GridSize));
-				pTR.Location = new System.Drawing.Point((int) (CurCtl.Left + CurCtl.Width + GridSize), (int) (CurCtl.Top - pTR.Height - GridSize));
-				pL.Location = new System.Drawing.Point((int) (CurCtl.Left - pL.Width - GridSize), CurCtl.Top + (CurCtl.Height - pL.Height) / 2);
-				pR.Location = new System.Drawing.Point((int) (CurCtl.Left + CurCtl.Width + GridSize), CurCtl.Top + (CurCtl.Height - pL.Height) / 2);
-				pBL.Location = new System.Drawing.Point((int) (CurCtl.Left - pTL.Width - GridSize), (int) (CurCtl.Top + CurCtl.Height + GridSize));
-				pB.Location = new System.Drawing.Point(CurCtl.Left + (CurCtl.Width - pT.Width) / 2, (int) (CurCtl.Top + CurCtl.Height + GridSize));
-				pBR.Location = new System.Drawing.Point((int) (CurCtl.Left + CurCtl.Width + GridSize), (int) (CurCtl.Top + CurCtl.Height + GridSize));
+				pTL.Location = new System.Drawing.Point((int) (CurCtl.Left - pTL.Width - lGap), (int) (CurCtl.Top - pTL.Height - lGap));
+				pT.Location = new System.Drawing.Point(CurCtl.Left + (CurCtl.Width - pT.Width) / 2, (int) (CurCtl.Top - pT.Height - lGap));
+				pTR.Location = new System.Drawing.Point((int) (CurCtl.Left + CurCtl.Width + lGap), (int) (CurCtl.Top - pTR.Height - lGap));
+				pL.Location = new System.Drawing.Point((int) (CurCtl.Left - pL.Width - lGap), CurCtl.Top + (CurCtl.Height - pL.Height) / 2);
+				pR.Location = new System.Drawing.Point((int) (CurCtl.Left + CurCtl.Width + lGap), CurCtl.Top + (CurCtl.Height - pL.Height) / 2);
+				pBL.Location = new System.Drawing.Point((int) (CurCtl.Left - pTL.Width - lGap), (int) (CurCtl.Top + CurCtl.Height + lGap));
+				pB.Location = new System.Drawing.Point(CurCtl.Left + (CurCtl.Width - pT.Width) / 2, (int) (CurCtl.Top + CurCtl.Height + lGap));
+				pBR.Location = new System.Drawing.Point((int) (CurCtl.Left + CurCtl.Width + lGap), (int) (CurCtl.Top + CurCtl.Height + lGap));
 				pM.Location = new System.Drawing.Point(CurCtl.Left + (CurCtl.Width - pM.Width) / 2, CurCtl.Top + (CurCtl.Height - pM.Height) / 2);
 				DrawHandle(pTL);
 				DrawHandle(pTR);
@@ -2915,8 +2915,8 @@ namespace DataBuster
 		
 		public void NumbersOnlyInTextBoxFocusToNextControl(TextBox txtBoxCtrl, KeyPressEventArgs e, Control NextCtrl)
 		{
-			string NON_NUMUERIC = "1234567890\r\u0008";
-			if (Strings.InStr(NON_NUMUERIC, Conversions.ToString(e.KeyChar), CompareMethod.Binary) == 0)
+			string strValid = "1234567890\r\u0008";
+			if (Strings.InStr(strValid, Conversions.ToString(e.KeyChar), CompareMethod.Binary) == 0)
 			{
 				MessageBox.Show("Input numbers only", "Numbers Only");
 				e.Handled = true;
