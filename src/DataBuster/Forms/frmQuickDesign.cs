@@ -1877,7 +1877,7 @@ namespace DataBuster
 					stdCtl = new int[I + 1];
 					lista[I] = Conversions.ToString(rsControlTable.Fields["FieldName"].Value);
 					stdCtl[I] = Conversions.ToInteger(rsControlTable.Fields["CtlType"].Value);
-					((Resco.Controls.ItemComboBox) (DVForm.Items["cboFields"])).Add((string) lista[I]);
+					((Resco.Controls.ItemComboBox) (DVForm.Items["cboFields"])).Add(lista[I]);
 
 					switch (Conversions.ToInteger(rsControlTable.Fields["CtlType"].Value))
 					{
@@ -2147,13 +2147,13 @@ namespace DataBuster
 			}
 		}
 
-		private void CreateLabels(Control lbl2, string txt)
+		private void CreateLabels(Control ctlOld, string txt)
 		{
 			lbl = new clsLabel();
-			lbl.Location = lbl2.Location;
-			lbl.Size = lbl2.Size;
-			lbl2.Parent.Controls.Add(lbl);
-			lbl2.Parent.Controls.Remove(lbl2);
+			lbl.Location = ctlOld.Location;
+			lbl.Size = ctlOld.Size;
+			ctlOld.Parent.Controls.Add(lbl);
+			ctlOld.Parent.Controls.Remove(ctlOld);
 			lbl.BackColor = Color.Blue;
 			lbl.ForeColor = Color.White;
 		}
@@ -2221,7 +2221,7 @@ namespace DataBuster
 		private void GetFieldData(int fieldId)
 		{
 			rsControlTable.AbsolutePosition = fieldId;
-			((Resco.Controls.ItemComboBox) (DVForm.Items["cboControls"])).SelectedIndex = (int) Conversions.ToInteger(rsControlTable.Fields["CtlType"].Value);
+			((Resco.Controls.ItemComboBox) (DVForm.Items["cboControls"])).SelectedIndex = Conversions.ToInteger(rsControlTable.Fields["CtlType"].Value);
 			DVForm.Items["cboControls"].LabelBackColor = Color.Transparent;
 			DVForm.Items["txtLabel"].Text = Conversions.ToString(rsControlTable.Fields["Label"].Value);
 			DVForm.Items["txtLabel"].LabelBackColor = Color.Transparent;
@@ -2233,7 +2233,7 @@ namespace DataBuster
 			DVForm.Items["txtText"].LabelBackColor = Color.Transparent;
 			DVForm.Items["txtHeight"].Value = RuntimeHelpers.GetObjectValue(rsControlTable.Fields["CtlHeight"].Value);
 			DVForm.Items["txtHeight"].LabelBackColor = Color.Transparent;
-			((Resco.Controls.ItemCheckBox) (DVForm.Items["txtMultiLine"])).Checked = (bool) Conversions.ToBoolean(rsControlTable.Fields["CtlMultiLine"].Value);
+			((Resco.Controls.ItemCheckBox) (DVForm.Items["txtMultiLine"])).Checked = Conversions.ToBoolean(rsControlTable.Fields["CtlMultiLine"].Value);
 			DVForm.Items["txtMultiLine"].LabelBackColor = Color.Transparent;
 			DVForm.Items["txtForeColor"].TextBackColor = Color.FromArgb(Conversions.ToInteger(rsControlTable.Fields["TextForeColor"].Value));
 			DVForm.Items["txtForeColor"].LabelBackColor = Color.Transparent;
@@ -2296,7 +2296,6 @@ namespace DataBuster
 			catch (System.Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				System.Exception exError = ex;
 				MessageBox.Show("Sorry, the table '" + cboTables.Text + "' can't be opened, you need to select a table to proceed.", "Form Design", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				rsTable.Dispose();
 				ProjectData.ClearProjectError();
@@ -2346,7 +2345,7 @@ namespace DataBuster
 		private bool FormExist(string FN)
 		{
 			int I;
-			bool functionReturnValue = false;
+			bool bExists = false;
 			string itemText;
 			checked
 			{
@@ -2355,17 +2354,17 @@ namespace DataBuster
 					itemText = Strings.UCase(clsStrt.frm1.LstForms.Items[I].Text);
 					if (Operators.CompareString(itemText, Strings.UCase(FN), false) == 0)
 					{
-						functionReturnValue = true;
+						bExists = true;
 					}
 				}
 			}
 
-			return functionReturnValue;
+			return bExists;
 		}
 		
 		private void OpenForm(string frmName)
 		{
-			int Top, Left, Width, Height;
+			int intTop, intLeft, intWidth, intHeight;
 			rsFormTable = new InTheHand.AdoceNet.Recordset();
 			string Sql = "SELECT * FROM FFQuickForms WHERE FormName = '" + Strings.Replace(frmName, "'", "''") + "'";
 			rsFormTable.Open(Sql, m_Parent.Connection, InTheHand.AdoceNet.LockType.Optimistic);
@@ -2384,16 +2383,16 @@ namespace DataBuster
 			DVForm.Items["frmBackColor"].LabelBackColor = Color.Transparent;
 			DVForm.Items["txtComments"].Text = Conversions.ToString(rsFormTable.Fields["Description"].Value);
 			DVForm.Items["txtComments"].LabelBackColor = Color.Transparent;
-			Left = Conversions.ToInteger(rsFormTable.Fields["DVX"].Value);
-			Top = Conversions.ToInteger(rsFormTable.Fields["DVY"].Value);
-			Width = Conversions.ToInteger(rsFormTable.Fields["DVWidth"].Value);
-			Height = Conversions.ToInteger(rsFormTable.Fields["DVHeight"].Value);
+			intLeft = Conversions.ToInteger(rsFormTable.Fields["DVX"].Value);
+			intTop = Conversions.ToInteger(rsFormTable.Fields["DVY"].Value);
+			intWidth = Conversions.ToInteger(rsFormTable.Fields["DVWidth"].Value);
+			intHeight = Conversions.ToInteger(rsFormTable.Fields["DVHeight"].Value);
 			DisableEvents = false;
 			System.Windows.Forms.Cursor.Current = Cursors.Default;
-			DetailView1.Left = Left;
-			DetailView1.Top = Top;
-			DetailView1.Width = Width;
-			DetailView1.Height = Height;
+			DetailView1.Left = intLeft;
+			DetailView1.Top = intTop;
+			DetailView1.Width = intWidth;
+			DetailView1.Height = intHeight;
 			DetailView1.ForeColor = Color.FromArgb(Conversions.ToInteger(rsFormTable.Fields["frmForeColor"].Value));
 			DetailView1.BackColor = Color.FromArgb(Conversions.ToInteger(rsFormTable.Fields["frmBackColor"].Value));
 			ForeColor = Color.FromArgb(Conversions.ToInteger(rsFormTable.Fields["frmForeColor"].Value));
@@ -2524,10 +2523,9 @@ namespace DataBuster
 				graph.Dispose();
 				return;
 			}
-			catch (System.Exception e)
+			catch (System.Exception ex)
 			{
-				ProjectData.SetProjectError(e);
-				System.Exception ex = e;
+				ProjectData.SetProjectError(ex);
 				Console.WriteLine(ex);
 				ProjectData.ClearProjectError();
 			}
@@ -2622,16 +2620,16 @@ namespace DataBuster
 		{
 			checked
 			{
-				long GridSize = 0L;
+				long lGap = 0L;
 				CurCtl = ctl;
-				pTL.Location = new System.Drawing.Point((int) (CurCtl.Left - pTL.Width - GridSize), (int) (CurCtl.Top - pTL.Height - GridSize));
-				pT.Location = new System.Drawing.Point(CurCtl.Left + (CurCtl.Width - pT.Width) / 2, (int) (CurCtl.Top - pT.Height - GridSize));
-				pTR.Location = new System.Drawing.Point((int) (CurCtl.Left + CurCtl.Width + GridSize), (int) (CurCtl.Top - pTR.Height - GridSize));
-				pL.Location = new System.Drawing.Point((int) (CurCtl.Left - pL.Width - GridSize), CurCtl.Top + (CurCtl.Height - pL.Height) / 2);
-				pR.Location = new System.Drawing.Point((int) (CurCtl.Left + CurCtl.Width + GridSize), CurCtl.Top + (CurCtl.Height - pL.Height) / 2);
-				pBL.Location = new System.Drawing.Point((int) (CurCtl.Left - pTL.Width - GridSize), (int) (CurCtl.Top + CurCtl.Height + GridSize));
-				pB.Location = new System.Drawing.Point(CurCtl.Left + (CurCtl.Width - pT.Width) / 2, (int) (CurCtl.Top + CurCtl.Height + GridSize));
-				pBR.Location = new System.Drawing.Point((int) (CurCtl.Left + CurCtl.Width + GridSize), (int) (CurCtl.Top + CurCtl.Height + GridSize));
+				pTL.Location = new System.Drawing.Point((int) (CurCtl.Left - pTL.Width - lGap), (int) (CurCtl.Top - pTL.Height - lGap));
+				pT.Location = new System.Drawing.Point(CurCtl.Left + (CurCtl.Width - pT.Width) / 2, (int) (CurCtl.Top - pT.Height - lGap));
+				pTR.Location = new System.Drawing.Point((int) (CurCtl.Left + CurCtl.Width + lGap), (int) (CurCtl.Top - pTR.Height - lGap));
+				pL.Location = new System.Drawing.Point((int) (CurCtl.Left - pL.Width - lGap), CurCtl.Top + (CurCtl.Height - pL.Height) / 2);
+				pR.Location = new System.Drawing.Point((int) (CurCtl.Left + CurCtl.Width + lGap), CurCtl.Top + (CurCtl.Height - pL.Height) / 2);
+				pBL.Location = new System.Drawing.Point((int) (CurCtl.Left - pTL.Width - lGap), (int) (CurCtl.Top + CurCtl.Height + lGap));
+				pB.Location = new System.Drawing.Point(CurCtl.Left + (CurCtl.Width - pT.Width) / 2, (int) (CurCtl.Top + CurCtl.Height + lGap));
+				pBR.Location = new System.Drawing.Point((int) (CurCtl.Left + CurCtl.Width + lGap), (int) (CurCtl.Top + CurCtl.Height + lGap));
 				pM.Location = new System.Drawing.Point(CurCtl.Left + (CurCtl.Width - pM.Width) / 2, CurCtl.Top + (CurCtl.Height - pM.Height) / 2);
 				DrawHandle(pTL);
 				DrawHandle(pTR);
@@ -2917,8 +2915,8 @@ namespace DataBuster
 		
 		public void NumbersOnlyInTextBoxFocusToNextControl(TextBox txtBoxCtrl, KeyPressEventArgs e, Control NextCtrl)
 		{
-			string NON_NUMUERIC = "1234567890\r\u0008";
-			if (Strings.InStr(NON_NUMUERIC, Conversions.ToString(e.KeyChar), CompareMethod.Binary) == 0)
+			string strValid = "1234567890\r\u0008";
+			if (Strings.InStr(strValid, Conversions.ToString(e.KeyChar), CompareMethod.Binary) == 0)
 			{
 				MessageBox.Show("Input numbers only", "Numbers Only");
 				e.Handled = true;
@@ -2964,7 +2962,6 @@ namespace DataBuster
 			catch (System.Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				System.Exception exError = ex;
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -3103,8 +3100,7 @@ namespace DataBuster
 		
 		private void DVForm_PageChanging(object sender, Resco.Controls.PageChangeEventArgs e)
 		{
-			int oldPageIndex = e.OldPageIndex;
-			if (oldPageIndex == 0)
+			if (e.OldPageIndex == 0)
 			{
 				OrderPageValidate();
 			}
@@ -3113,7 +3109,6 @@ namespace DataBuster
 		
 		private void DVForm_ItemChanged(object sender, Resco.Controls.ItemEventArgs e)
 		{
-			int idx;
 			e.item.LabelBackColor = Color.Purple;
 			string itemName = e.Name;
 			if (Operators.CompareString(itemName, "cboFields", false) == 0)
@@ -3123,8 +3118,7 @@ namespace DataBuster
 					checked
 					{
 						int ctlId = ((Resco.Controls.ItemComboBox) (DVForm.Items["cboFields"])).SelectedIndex;
-						idx = ctlId + 1;
-						GetFieldData(idx);
+						GetFieldData(ctlId + 1);
 					}
 				}
 			}
