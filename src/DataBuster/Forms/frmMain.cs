@@ -19,8 +19,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MainMenu oE = _MenuBar;
-				return oE;
+				return _MenuBar;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -41,8 +40,7 @@ namespace DataBuster
 		{
 			get
 			{
-				Label oE = _lblHeader;
-				return oE;
+				return _lblHeader;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -60,8 +58,7 @@ namespace DataBuster
 		{
 			get
 			{
-				OpenFileDialog oE = _ofdOpenDatabase;
-				return oE;
+				return _ofdOpenDatabase;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -84,8 +81,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _MEN_NewTable;
-				return oE;
+				return _MEN_NewTable;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -105,8 +101,7 @@ namespace DataBuster
 		{
 			get
 			{
-				Label oE = _Label1;
-				return oE;
+				return _Label1;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -126,8 +121,7 @@ namespace DataBuster
 		{
 			get
 			{
-				ImageList oE = _ilTableIcons;
-				return oE;
+				return _ilTableIcons;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -147,8 +141,7 @@ namespace DataBuster
 		{
 			get
 			{
-				Label oE = _Label12;
-				return oE;
+				return _Label12;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -166,8 +159,7 @@ namespace DataBuster
 		{
 			get
 			{
-				Label oE = _Label11;
-				return oE;
+				return _Label11;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -214,8 +206,7 @@ namespace DataBuster
 		{
 			get
 			{
-				OpenFileDialog oE = _dlgOpenDB;
-				return oE;
+				return _dlgOpenDB;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -233,8 +224,7 @@ namespace DataBuster
 		{
 			get
 			{
-				SaveFileDialog oE = _DlgSaveDB;
-				return oE;
+				return _DlgSaveDB;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -252,8 +242,7 @@ namespace DataBuster
 		{
 			get
 			{
-				ImageList oE = _ToolIcon;
-				return oE;
+				return _ToolIcon;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -273,8 +262,7 @@ namespace DataBuster
 		{
 			get
 			{
-				Label oE = _Label15;
-				return oE;
+				return _Label15;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -292,8 +280,7 @@ namespace DataBuster
 		{
 			get
 			{
-				ImageList oE = _LargeImgLst;
-				return oE;
+				return _LargeImgLst;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -311,8 +298,7 @@ namespace DataBuster
 		{
 			get
 			{
-				Panel oE = _Panel6;
-				return oE;
+				return _Panel6;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -360,8 +346,7 @@ namespace DataBuster
 		{
 			get
 			{
-				ToolBar oE = _ToolBar1;
-				return oE;
+				return _ToolBar1;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -381,8 +366,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _MenuItem13;
-				return oE;
+				return _MenuItem13;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -400,8 +384,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _MenuItem17;
-				return oE;
+				return _MenuItem17;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -421,8 +404,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _MenuItem18;
-				return oE;
+				return _MenuItem18;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -442,8 +424,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _MenuItem19;
-				return oE;
+				return _MenuItem19;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -463,8 +444,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _MenuItem20;
-				return oE;
+				return _MenuItem20;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -482,8 +462,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _MenuItem27;
-				return oE;
+				return _MenuItem27;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -501,8 +480,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _MenuItem29;
-				return oE;
+				return _MenuItem29;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -520,8 +498,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _MenuItem30;
-				return oE;
+				return _MenuItem30;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -541,8 +518,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _MenuItem32;
-				return oE;
+				return _MenuItem32;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -560,8 +536,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _MenuItem34;
-				return oE;
+				return _MenuItem34;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -579,8 +554,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _MenuItem36;
-				return oE;
+				return _MenuItem36;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -598,8 +572,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _MenuItem37;
-				return oE;
+				return _MenuItem37;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -619,8 +592,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _MenuItem38;
-				return oE;
+				return _MenuItem38;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -638,8 +610,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _MenuItem39;
-				return oE;
+				return _MenuItem39;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -659,8 +630,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _MenuItem40;
-				return oE;
+				return _MenuItem40;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -678,8 +648,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _MenuItem41;
-				return oE;
+				return _MenuItem41;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -699,8 +668,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _MEN_Tables;
-				return oE;
+				return _MEN_Tables;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -718,8 +686,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _MEN_Database;
-				return oE;
+				return _MEN_Database;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -737,8 +704,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _MEN_DropTable;
-				return oE;
+				return _MEN_DropTable;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -758,8 +724,7 @@ namespace DataBuster
 		{
 			get
 			{
-				ContextMenu oE = _ContextViewMenu;
-				return oE;
+				return _ContextViewMenu;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -777,8 +742,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _mnuRunForm;
-				return oE;
+				return _mnuRunForm;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -798,8 +762,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _MenuItem2;
-				return oE;
+				return _MenuItem2;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -817,8 +780,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _MenuItem3;
-				return oE;
+				return _MenuItem3;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -836,8 +798,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _MenuItem4;
-				return oE;
+				return _MenuItem4;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -857,8 +818,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _MenuItem5;
-				return oE;
+				return _MenuItem5;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -878,8 +838,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _MenuItem6;
-				return oE;
+				return _MenuItem6;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -899,8 +858,7 @@ namespace DataBuster
 		{
 			get
 			{
-				Panel oE = _Panel1;
-				return oE;
+				return _Panel1;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -918,8 +876,7 @@ namespace DataBuster
 		{
 			get
 			{
-				ListView oE = _LstForms;
-				return oE;
+				return _LstForms;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -939,8 +896,7 @@ namespace DataBuster
 		{
 			get
 			{
-				ListView oE = _lstTables;
-				return oE;
+				return _lstTables;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -958,8 +914,7 @@ namespace DataBuster
 		{
 			get
 			{
-				Panel oE = _frmAbout;
-				return oE;
+				return _frmAbout;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -977,8 +932,7 @@ namespace DataBuster
 		{
 			get
 			{
-				Button oE = _btnCloseAbout;
-				return oE;
+				return _btnCloseAbout;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -998,8 +952,7 @@ namespace DataBuster
 		{
 			get
 			{
-				PictureBox oE = _PictureBox5;
-				return oE;
+				return _PictureBox5;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1017,8 +970,7 @@ namespace DataBuster
 		{
 			get
 			{
-				Label oE = _lblAppName;
-				return oE;
+				return _lblAppName;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1036,8 +988,7 @@ namespace DataBuster
 		{
 			get
 			{
-				Label oE = _lblAppVer;
-				return oE;
+				return _lblAppVer;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1055,8 +1006,7 @@ namespace DataBuster
 		{
 			get
 			{
-				Label oE = _Label14;
-				return oE;
+				return _Label14;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1074,8 +1024,7 @@ namespace DataBuster
 		{
 			get
 			{
-				Button oE = _btnRegister;
-				return oE;
+				return _btnRegister;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1095,8 +1044,7 @@ namespace DataBuster
 		{
 			get
 			{
-				Panel oE = _Panel5;
-				return oE;
+				return _Panel5;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1114,8 +1062,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _mnuSplit;
-				return oE;
+				return _mnuSplit;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1135,8 +1082,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _mnuViewForms;
-				return oE;
+				return _mnuViewForms;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1156,8 +1102,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _mnuViewTables;
-				return oE;
+				return _mnuViewTables;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1177,8 +1122,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _mnuDropForm;
-				return oE;
+				return _mnuDropForm;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1198,8 +1142,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _mnuFormProperties;
-				return oE;
+				return _mnuFormProperties;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1219,8 +1162,7 @@ namespace DataBuster
 		{
 			get
 			{
-				Label oE = _labelPlaceHolder;
-				return oE;
+				return _labelPlaceHolder;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1238,8 +1180,7 @@ namespace DataBuster
 		{
 			get
 			{
-				Label oE = _lblOwner;
-				return oE;
+				return _lblOwner;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1257,8 +1198,7 @@ namespace DataBuster
 		{
 			get
 			{
-				Label oE = _Label2;
-				return oE;
+				return _Label2;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1276,8 +1216,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _mnuDropDatabase;
-				return oE;
+				return _mnuDropDatabase;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1297,8 +1236,7 @@ namespace DataBuster
 		{
 			get
 			{
-				Panel oE = _frmInfo;
-				return oE;
+				return _frmInfo;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1316,8 +1254,7 @@ namespace DataBuster
 		{
 			get
 			{
-				TextBox oE = _txtFrmInfo;
-				return oE;
+				return _txtFrmInfo;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1335,8 +1272,7 @@ namespace DataBuster
 		{
 			get
 			{
-				Button oE = _btnCloseInfo;
-				return oE;
+				return _btnCloseInfo;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1356,8 +1292,7 @@ namespace DataBuster
 		{
 			get
 			{
-				TextBox oE = _txtDataSource;
-				return oE;
+				return _txtDataSource;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -1375,8 +1310,7 @@ namespace DataBuster
 		{
 			get
 			{
-				MenuItem oE = _MenuItem1;
-				return oE;
+				return _MenuItem1;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
