@@ -1866,7 +1866,7 @@ namespace DataBuster
 						ListView1.ImageIndex = 1; 
 						this.lstTables.Items.Add(ListView1); 
 						
-						modGlobals.gaTableList = (string[]) Utils.CopyArray((System.Array) modGlobals.gaTableList, new string[checked(modGlobals.NumOfTables + 1)]); 
+						modGlobals.gaTableList = (string[]) Utils.CopyArray(modGlobals.gaTableList, new string[checked(modGlobals.NumOfTables + 1)]); 
 						modGlobals.gaTableList[modGlobals.NumOfTables] = rec["TableName"].Value.ToString(); 
 						modGlobals.NumOfTables = checked(modGlobals.NumOfTables + 1);
 					} 
