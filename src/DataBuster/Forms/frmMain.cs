@@ -1707,10 +1707,8 @@ namespace DataBuster
 			string reader; 
 			MsgBoxResult answer; 
 			
-			System.Windows.Forms.OpenFileDialog dialog1 = dlgOpenDB;
-			dialog1.Filter = "Database|*.cdb";
-			System.Windows.Forms.DialogResult result = dialog1.ShowDialog();
-			dialog1 = null;
+			dlgOpenDB.Filter = "Database|*.cdb";
+			System.Windows.Forms.DialogResult result = dlgOpenDB.ShowDialog();
 			System.Windows.Forms.Application.DoEvents();
 			if (result == System.Windows.Forms.DialogResult.OK)  // Test result.
 			{
@@ -1752,11 +1750,9 @@ namespace DataBuster
 			string vfileName=null;
 			string command;
 			Recordset rs;
-			System.Windows.Forms.OpenFileDialog dialog1 = this.dlgOpenDB;
-			dialog1.Filter = "Database|*.cdb";
-			dialog1.FileName = vfileName;
-			System.Windows.Forms.DialogResult result = dialog1.ShowDialog();
-			dialog1 = null;
+			this.dlgOpenDB.Filter = "Database|*.cdb";
+			this.dlgOpenDB.FileName = vfileName;
+			System.Windows.Forms.DialogResult result = this.dlgOpenDB.ShowDialog();
 			
 			System.Windows.Forms.Application.DoEvents();
 			if (result == System.Windows.Forms.DialogResult.OK)
@@ -1788,11 +1784,9 @@ namespace DataBuster
 		{ 
 			string reader; 
 
-			System.Windows.Forms.SaveFileDialog dialog1 = DlgSaveDB;
-			dialog1.Filter = "Database|*.cdb";
-			dialog1.FileName = "";
-			System.Windows.Forms.DialogResult result = dialog1.ShowDialog();
-			dialog1 = null;
+			DlgSaveDB.Filter = "Database|*.cdb";
+			DlgSaveDB.FileName = "";
+			System.Windows.Forms.DialogResult result = DlgSaveDB.ShowDialog();
 			System.Windows.Forms.Application.DoEvents();
 			if (result == System.Windows.Forms.DialogResult.OK)  // Test result.
 			 {  
