@@ -1759,13 +1759,12 @@ namespace DataBuster
 			{
 				vfileName = this.dlgOpenDB.FileName;
 
-				System.Windows.Forms.DialogResult dialogResult1 = MessageBox.Show("Are you sure, you want to delete '"+ vfileName + "' database?",
+				System.Windows.Forms.DialogResult answer = MessageBox.Show("Are you sure, you want to delete '"+ vfileName + "' database?",
 					"Delete Database", 
 						MessageBoxButtons.YesNo, 
 						MessageBoxIcon.Question, 
 						MessageBoxDefaultButton.Button2);
-				System.Windows.Forms.DialogResult result2 = dialogResult1;
-				if (result2==System.Windows.Forms.DialogResult.Yes)
+				if (answer==System.Windows.Forms.DialogResult.Yes)
 				{	
 					if (this.cnDataFile.State == ConnectionState.Open)
 					{
@@ -2361,13 +2360,12 @@ namespace DataBuster
 		{
 			if (this.lstTables.SelectedIndices.Count == 1)
 			{
-				System.Windows.Forms.DialogResult dialogResult1 = MessageBox.Show("Dropping a table deletes a database table from a device and destroys all data it contains. It is an irreversible process, so use this option with care." + "     Are you sure, you want to delete the '"+ this.lstTables.Items[this.lstTables.SelectedIndices[0]].Text + "' Table?",
+				System.Windows.Forms.DialogResult answer = MessageBox.Show("Dropping a table deletes a database table from a device and destroys all data it contains. It is an irreversible process, so use this option with care." + "     Are you sure, you want to delete the '"+ this.lstTables.Items[this.lstTables.SelectedIndices[0]].Text + "' Table?",
 					"Drop Table", 
 					MessageBoxButtons.OKCancel, 
 					MessageBoxIcon.Warning, 
 					MessageBoxDefaultButton.Button2);
-				System.Windows.Forms.DialogResult result1 = dialogResult1;
-				if (result1==System.Windows.Forms.DialogResult.OK)
+				if (answer==System.Windows.Forms.DialogResult.OK)
 				{	
 					string command = "DROP Table '" + EscapeSql(this.lstTables.Items[this.lstTables.SelectedIndices[0]].Text) + "'";
 					this.cnDataFile.Execute(command);
@@ -2381,14 +2379,13 @@ namespace DataBuster
 			if (LstForms.SelectedIndices.Count == 1)
 			{
 				string vformName = LstForms.Items[LstForms.SelectedIndices[0]].Text;
-				System.Windows.Forms.DialogResult dialogResult1 = MessageBox.Show("Are you sure, you want to delete the '"+vformName+"' Form?",
+				System.Windows.Forms.DialogResult answer = MessageBox.Show("Are you sure, you want to delete the '"+vformName+"' Form?",
 					"Delete Form", 
 					MessageBoxButtons.YesNo, 
 					MessageBoxIcon.Question, 
 					MessageBoxDefaultButton.Button1);
-				System.Windows.Forms.DialogResult result1 = dialogResult1;
 
-				if (result1==System.Windows.Forms.DialogResult.Yes)
+				if (answer==System.Windows.Forms.DialogResult.Yes)
 				{	
 					DeleteForm();
 				}
