@@ -1704,7 +1704,7 @@ namespace DataBuster
 		{
 			this.CloseDB(); 
 
-			string reader; 
+			string strDBName; 
 			MsgBoxResult answer; 
 			
 			dlgOpenDB.Filter = "Database|*.cdb";
@@ -1712,15 +1712,15 @@ namespace DataBuster
 			System.Windows.Forms.Application.DoEvents();
 			if (result == System.Windows.Forms.DialogResult.OK)  // Test result.
 			{
-				reader = this.dlgOpenDB.FileName; 
+				strDBName = this.dlgOpenDB.FileName; 
 				bool compatible;
 				try
 				{
-					compatible = this.CheckIfTableExist(reader);
+					compatible = this.CheckIfTableExist(strDBName);
 				}
 				catch (Exception)
 				{
-					Interaction.MsgBox("The selected file '" + reader + "' can't be opened as a database.", MsgBoxStyle.Critical, "Open Database");
+					Interaction.MsgBox("The selected file '" + strDBName + "' can't be opened as a database.", MsgBoxStyle.Critical, "Open Database");
 					return;
 				}
 				
@@ -1729,7 +1729,7 @@ namespace DataBuster
 					answer = Interaction.MsgBox("The selected database look like is not created by CDB Factory.\r\nDo you want to make it compatible with this program?", MsgBoxStyle.YesNo, "Connvert Database");
 					if (answer == MsgBoxResult.Yes)
 					{
-						this.CreateDefaultsTables(reader);
+						this.CreateDefaultsTables(strDBName);
 						Interaction.MsgBox("CDB Factory defaults tables are created with success", MsgBoxStyle.Information, "Defaults Tables");
 					}
 					else
@@ -1738,8 +1738,8 @@ namespace DataBuster
 					} 
 				} 
 
-				this.cnDataFile.Open(reader); 
-				modGlobals.gcDBName = reader; 
+				this.cnDataFile.Open(strDBName); 
+				modGlobals.gcDBName = strDBName; 
 				this.ListTables(); 
 				this.InitializeMyToolBar2(); 
 			}
@@ -1781,7 +1781,7 @@ namespace DataBuster
 
 		private void SaveDialog() 
 		{ 
-			string reader; 
+			string strDBName; 
 
 			DlgSaveDB.Filter = "Database|*.cdb";
 			DlgSaveDB.FileName = "";
@@ -1789,8 +1789,8 @@ namespace DataBuster
 			System.Windows.Forms.Application.DoEvents();
 			if (result == System.Windows.Forms.DialogResult.OK)  // Test result.
 			 {  
-				reader = "";  
-				reader = this.DlgSaveDB.FileName;
+				strDBName = "";  
+				strDBName = this.DlgSaveDB.FileName;
 				this.lstTables.Items.Clear();
 				this.LstForms.Items.Clear();
 				if (this.cnDataFile.State == System.Data.ConnectionState.Open) 
@@ -1798,9 +1798,9 @@ namespace DataBuster
 					this.cnDataFile.Close();
 					this.cnDataFile.ConnectionString = null;
 				}
-				modGlobals.gcDBName = reader;
+				modGlobals.gcDBName = strDBName;
 				this.CreateNewDB(modGlobals.gcDBName);
-				this.cnDataFile.Open(reader);
+				this.cnDataFile.Open(strDBName);
 				this.ListTables();
 				this.InitializeMyToolBar2();
 				this.Panel1.Visible = true;
@@ -1843,7 +1843,7 @@ namespace DataBuster
 
 			foreach (InTheHand.AdoceNet.FieldCollection rec in this.rsTables) 
 			{ 
-				ListViewItem ListView1 = new ListViewItem(); 
+				ListViewItem LitTable = new ListViewItem(); 
 				if ((Convert.ToString(rec["TableName"].Value) != "FFQuickForms") 
 					& (Convert.ToString(rec["TableName"].Value) != "FFQFSet") 
 					& (Convert.ToString(rec["TableName"].Value) != "FFForms") 
@@ -1853,11 +1853,11 @@ namespace DataBuster
 					& (Convert.ToString(rec["TableName"].Value) != "MSysTables") 
 					& (Convert.ToString(rec["TableName"].Value) != "FFFControls")) 
 				{ 
-					ListView1.Text = rec["TableName"].Value.ToString(); 
+					LitTable.Text = rec["TableName"].Value.ToString(); 
 					if (Convert.ToInt32(rec["TableFlags"].Value) == 0) 
 					{ 
-						ListView1.ImageIndex = 1; 
-						this.lstTables.Items.Add(ListView1); 
+						LitTable.ImageIndex = 1; 
+						this.lstTables.Items.Add(LitTable); 
 						
 						modGlobals.gaTableList = (string[]) Utils.CopyArray(modGlobals.gaTableList, new string[checked(modGlobals.NumOfTables + 1)]); 
 						modGlobals.gaTableList[modGlobals.NumOfTables] = rec["TableName"].Value.ToString(); 
@@ -1865,8 +1865,8 @@ namespace DataBuster
 					} 
 					else 
 					{ 
-						ListView1.ImageIndex = 0; 
-						this.lstTables.Items.Add(ListView1); 
+						LitTable.ImageIndex = 0; 
+						this.lstTables.Items.Add(LitTable); 
 					} 
 				} 
 			} 
@@ -1984,11 +1984,11 @@ namespace DataBuster
 		}
 		private void CreateNewDB(string NewDBName)
 		{
-			Connection cnNorthwind = new Connection();
+			Connection cnNewDB = new Connection();
 			
-			cnNorthwind.Open();
-			cnNorthwind.Execute("CREATE DATABASE '" + EscapeSql(NewDBName) + "'");
-			cnNorthwind.Close();
+			cnNewDB.Open();
+			cnNewDB.Execute("CREATE DATABASE '" + EscapeSql(NewDBName) + "'");
+			cnNewDB.Close();
 
 			CreateDefaultsTables(NewDBName);
 			Interaction.MsgBox("Database '" + NewDBName + "' created with sucess!", MsgBoxStyle.Information, "Database Created");
@@ -2139,8 +2139,8 @@ namespace DataBuster
 		{ 
 			if (lstTables.SelectedIndices.Count == 1) 
 			{ 
-				frmAlterTable filterTable = new frmAlterTable(this); 
-				filterTable.ShowTable(lstTables.Items[lstTables.SelectedIndices[0]].Text); 
+				frmAlterTable AlterTable = new frmAlterTable(this); 
+				AlterTable.ShowTable(lstTables.Items[lstTables.SelectedIndices[0]].Text); 
 			} 
 		} 
 		#region Metodos del menu
