@@ -1789,7 +1789,6 @@ namespace DataBuster
 			System.Windows.Forms.Application.DoEvents();
 			if (result == System.Windows.Forms.DialogResult.OK)  // Test result.
 			 {  
-				strDBName = "";  
 				strDBName = this.DlgSaveDB.FileName;
 				this.lstTables.Items.Clear();
 				this.LstForms.Items.Clear();
