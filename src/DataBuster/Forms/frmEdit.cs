@@ -2165,8 +2165,7 @@ namespace DataBuster
 
                 strSQL = "SELECT * FROM FFQFSet WHERE FormName = '" + QuoteSQL(FormName) + "' ORDER BY FldNum ASC";
                 rsControlTable.Open(strSQL, m_Parent.Connection, LockType.Optimistic);
-                var loopTo = rsControlTable.Count - 1;
-                for (int i = 0, loopTo1 = (int)loopTo; i <= loopTo1; i++)
+                for (int i = 0; i <= rsControlTable.Count - 1; i++)
                 {
                     CamposLista = new string[i + 1];
                     CamposLista[i] = StringType.FromObject(rsControlTable.Fields["FieldName"].Value);
@@ -2403,36 +2402,33 @@ namespace DataBuster
             string ColType;
             try
             {
+                for (int i = 0; i <= rsActiveTable.Fields.Count - 1; i++)
                 {
-                    var loopTo = rsActiveTable.Fields.Count - 1;
-                    for (int i = 0; i <= loopTo; i++)
+                    ColType = DV.Items[i].GetType().ToString();
+                    switch (ColType ?? "")
                     {
-                        ColType = DV.Items[i].GetType().ToString();
-                        switch (ColType ?? "")
-                        {
-                            case "Resco.Controls.ItemCheckBox":
+                        case "Resco.Controls.ItemCheckBox":
+                            {
+                                if (StringType.StrCmp(rsActiveTable.Fields[i].ToString(), "", false) == 0 | StringType.StrCmp(rsActiveTable.Fields[i].ToString(), "False", false) == 0) // Bools
                                 {
-                                    if (StringType.StrCmp(rsActiveTable.Fields[i].ToString(), "", false) == 0 | StringType.StrCmp(rsActiveTable.Fields[i].ToString(), "False", false) == 0) // Bools
-                                    {
-                                        DV.Items[i].Value = false;
-                                    }
-                                    else
-                                    {
-                                        DV.Items[i].Value = rsActiveTable.Fields[i].ToString();
-                                    }
-
-                                    break;
+                                    DV.Items[i].Value = false;
+                                }
+                                else
+                                {
+                                    DV.Items[i].Value = rsActiveTable.Fields[i].ToString();
                                 }
 
-                            case "Resco.Controls.ItemComboBox":
-                            case "Resco.Controls.ItemDateTime":
-                            case "Resco.Controls.ItemTextBox":
-                            case "Resco.Controls.ItemNumeric":
-                                {
-                                    DV.Items[i].Text = rsActiveTable.Fields[i].ToString();
-                                    break;
-                                }
-                        }
+                                break;
+                            }
+
+                        case "Resco.Controls.ItemComboBox":
+                        case "Resco.Controls.ItemDateTime":
+                        case "Resco.Controls.ItemTextBox":
+                        case "Resco.Controls.ItemNumeric":
+                            {
+                                DV.Items[i].Text = rsActiveTable.Fields[i].ToString();
+                                break;
+                            }
                     }
                 }
             }
@@ -2566,24 +2562,21 @@ namespace DataBuster
         {
             DisableEvents = true;
             string ColType;
+            for (int i = 0; i <= rsActiveTable.Fields.Count - 1; i++)
             {
-                var loopTo = rsActiveTable.Fields.Count - 1;
-                for (int i = 0; i <= loopTo; i++)
+                ColType = DV.Items[i].GetType().ToString();
+                if (StringType.StrCmp(ColType, "Resco.Controls.ItemCheckBox", false) == 0) // Bools
                 {
-                    ColType = DV.Items[i].GetType().ToString();
-                    if (StringType.StrCmp(ColType, "Resco.Controls.ItemCheckBox", false) == 0) // Bools
-                    {
-                        DV.Items[i].Value = false;
-                    }
-                    else
-                    {
-                        DV.Items[i].Text = "";
-                    }
+                    DV.Items[i].Value = false;
+                }
+                else
+                {
+                    DV.Items[i].Text = "";
+                }
 
-                    if (StringType.StrCmp(ColType, "Resco.Controls.ItemDateTime", false) == 0)
-                    {
-                        DV.Items[i].Text = StringType.FromDate(DateTime.Today);
-                    }
+                if (StringType.StrCmp(ColType, "Resco.Controls.ItemDateTime", false) == 0)
+                {
+                    DV.Items[i].Text = StringType.FromDate(DateTime.Today);
                 }
             }
 
@@ -2648,24 +2641,21 @@ namespace DataBuster
             DV.SelectedItem = null;
             try
             {
+                for (int i = 0; i <= rsActiveTable.Fields.Count - 1; i++)
                 {
-                    var loopTo = rsActiveTable.Fields.Count - 1;
-                    for (int i = 0; i <= loopTo; i++)
                     {
+                        string ColType;
+                        ColType = DV.Items[i].GetType().ToString();
+                        if (StringType.StrCmp(ColType, "Resco.Controls.ItemCheckBox", false) == 0) // Bools
                         {
-                            string ColType;
-                            ColType = DV.Items[i].GetType().ToString();
-                            if (StringType.StrCmp(ColType, "Resco.Controls.ItemCheckBox", false) == 0) // Bools
-                            {
-                                rsActiveTable.Fields[i].Value = DV.Items[i].Value;
-                            }
-                            else
-                            {
-                                rsActiveTable.Fields[i].Value = DV.Items[i].Text;
-                            }
-
-                            DV.Items[i].TextFont = new Font(DV.Items[i].TextFont.Name, DV.Items[i].TextFont.Size, DV.Items[i].TextFont.Style & ~FontStyle.Bold);
+                            rsActiveTable.Fields[i].Value = DV.Items[i].Value;
                         }
+                        else
+                        {
+                            rsActiveTable.Fields[i].Value = DV.Items[i].Text;
+                        }
+
+                        DV.Items[i].TextFont = new Font(DV.Items[i].TextFont.Name, DV.Items[i].TextFont.Size, DV.Items[i].TextFont.Style & ~FontStyle.Bold);
                     }
                 }
 
@@ -2695,22 +2685,19 @@ namespace DataBuster
             try
             {
                 rsActiveTable.AddNew();
+                for (int i = 0; i <= rsActiveTable.Fields.Count - 1; i++)
                 {
-                    var loopTo = rsActiveTable.Fields.Count - 1;
-                    for (int i = 0; i <= loopTo; i++)
+                    ColType = DV.Items[i].GetType().ToString();
+                    if (StringType.StrCmp(ColType, "Resco.Controls.ItemCheckBox", false) == 0) // Bools
                     {
-                        ColType = DV.Items[i].GetType().ToString();
-                        if (StringType.StrCmp(ColType, "Resco.Controls.ItemCheckBox", false) == 0) // Bools
-                        {
-                            rsActiveTable.Fields[i].Value = DV.Items[i].Value;
-                        }
-                        else
-                        {
-                            rsActiveTable.Fields[i].Value = DV.Items[i].Text;
-                        }
-
-                        DV.Items[i].TextFont = new Font(DV.Items[i].TextFont.Name, DV.Items[i].TextFont.Size, DV.Items[i].TextFont.Style & ~FontStyle.Bold);
+                        rsActiveTable.Fields[i].Value = DV.Items[i].Value;
                     }
+                    else
+                    {
+                        rsActiveTable.Fields[i].Value = DV.Items[i].Text;
+                    }
+
+                    DV.Items[i].TextFont = new Font(DV.Items[i].TextFont.Name, DV.Items[i].TextFont.Size, DV.Items[i].TextFont.Style & ~FontStyle.Bold);
                 }
 
                 rsActiveTable.Update();
@@ -2848,16 +2835,13 @@ namespace DataBuster
             strSQL = "SELECT * FROM FFQuickForms";
             rsFormTable.Open(strSQL, m_Parent.Connection, LockType.Optimistic);
             this.LstForms.Items.Clear();
+            for (j = 0; j <= rsFormTable.Count - 1; j++)
             {
-                var loopTo = rsFormTable.Count - 1;
-                for (j = 0; j <= loopTo; j++)
-                {
-                    var lstItem = new ListViewItem();
-                    lstItem.Text = StringType.FromObject(rsFormTable.Fields["FormName"].Value);
-                    lstItem.ImageIndex = 8;
-                    LstForms.Items.Add(lstItem);
-                    rsFormTable.MoveNext();
-                }
+                var lstItem = new ListViewItem();
+                lstItem.Text = StringType.FromObject(rsFormTable.Fields["FormName"].Value);
+                lstItem.ImageIndex = 8;
+                LstForms.Items.Add(lstItem);
+                rsFormTable.MoveNext();
             }
             rsFormTable.Close();
             rsFormTable.Dispose();
