@@ -2536,24 +2536,18 @@ namespace DataBuster
                 "Delete Record", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
             if (Res == DialogResult.Yes)
             {
-                {
-                    var withBlock = DV;
-                    withBlock.BindingContext[rsActiveTable].Position = DataGrid.CurrentRowIndex;
-                    rsActiveTable.Delete();
-                    DataGrid.DataSource = null;
-                    DataGrid.DataSource = rsActiveTable;
-                    DataGrid.CurrentRowIndex = rsActiveTable.AbsolutePosition - 1;
-                    ClearForm();
-                    ViewRecords();
-                }
+                DV.BindingContext[rsActiveTable].Position = DataGrid.CurrentRowIndex;
+                rsActiveTable.Delete();
+                DataGrid.DataSource = null;
+                DataGrid.DataSource = rsActiveTable;
+                DataGrid.CurrentRowIndex = rsActiveTable.AbsolutePosition - 1;
+                ClearForm();
+                ViewRecords();
             }
             else
             {
-                {
-                    var withBlock = DV;
-                    withBlock.BindingContext[rsActiveTable].Position = DataGrid.CurrentRowIndex;
-                    ViewRecords();
-                }
+                DV.BindingContext[rsActiveTable].Position = DataGrid.CurrentRowIndex;
+                ViewRecords();
             }
 
         }
