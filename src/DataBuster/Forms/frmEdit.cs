@@ -2341,7 +2341,7 @@ namespace DataBuster
         // Example: "CC","CD","DD","DL","IF","JG","LN","TN","TG","XZ"*
 
         {
-            var CSV = (IEnumerable)DataBuster.ReadCSV.ParseCSVLine(txt, ",", "\"");
+            var CSV = DataBuster.ReadCSV.ParseCSVLine(txt, ",", "\"");
 
             foreach (object itmAddress in CSV)
                 ((ItemComboBox)DV.Items[FldName]).Add(itmAddress);
@@ -2574,7 +2574,7 @@ namespace DataBuster
                 }
             }
 
-            if ((rsActiveTable.Count) == 0)
+            if (rsActiveTable.Count == 0)
             {
                 DV.Enabled = false;
                 SB.Text = "No Records";
