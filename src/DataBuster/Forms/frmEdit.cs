@@ -2290,26 +2290,24 @@ namespace DataBuster
             try
             {
                 rsActiveTable = new Recordset();
+                string strSQL;
+                strSQL = "SELECT * FROM [" + TableName + "]";
+                rsActiveTable.Open(strSQL, m_Parent.Connection, LockType.Optimistic);
+                DV.DataSource = rsActiveTable;
+                if (rsActiveTable.Count != 0)
                 {
-                    string strSQL;
-                    strSQL = "SELECT * FROM [" + TableName + "]";
-                    rsActiveTable.Open(strSQL, m_Parent.Connection, LockType.Optimistic);
-                    DV.DataSource = rsActiveTable;
-                    if (rsActiveTable.Count != 0)
-                    {
-                        rsActiveTable.MoveFirst();
-                        DV.Enabled = true;
-                    }
-                    else
-                    {
-                        DV.Enabled = false;
-                        SB.Text = "No records.";
-                    }
-
-                    DataGrid.DataSource = rsActiveTable;
-                    DV.DataSource = rsActiveTable;
-                    rsActiveTable.AbsolutePosition = 1;
+                    rsActiveTable.MoveFirst();
+                    DV.Enabled = true;
                 }
+                else
+                {
+                    DV.Enabled = false;
+                    SB.Text = "No records.";
+                }
+
+                DataGrid.DataSource = rsActiveTable;
+                DV.DataSource = rsActiveTable;
+                rsActiveTable.AbsolutePosition = 1;
             }
             catch (Exception ex)
             {
@@ -2637,20 +2635,18 @@ namespace DataBuster
             {
                 for (int i = 0; i <= rsActiveTable.Fields.Count - 1; i++)
                 {
+                    string ColType;
+                    ColType = DV.Items[i].GetType().ToString();
+                    if (StringType.StrCmp(ColType, "Resco.Controls.ItemCheckBox", false) == 0) // Bools
                     {
-                        string ColType;
-                        ColType = DV.Items[i].GetType().ToString();
-                        if (StringType.StrCmp(ColType, "Resco.Controls.ItemCheckBox", false) == 0) // Bools
-                        {
-                            rsActiveTable.Fields[i].Value = DV.Items[i].Value;
-                        }
-                        else
-                        {
-                            rsActiveTable.Fields[i].Value = DV.Items[i].Text;
-                        }
-
-                        DV.Items[i].TextFont = new Font(DV.Items[i].TextFont.Name, DV.Items[i].TextFont.Size, DV.Items[i].TextFont.Style & ~FontStyle.Bold);
+                        rsActiveTable.Fields[i].Value = DV.Items[i].Value;
                     }
+                    else
+                    {
+                        rsActiveTable.Fields[i].Value = DV.Items[i].Text;
+                    }
+
+                    DV.Items[i].TextFont = new Font(DV.Items[i].TextFont.Name, DV.Items[i].TextFont.Size, DV.Items[i].TextFont.Style & ~FontStyle.Bold);
                 }
 
                 rsActiveTable.Update();
