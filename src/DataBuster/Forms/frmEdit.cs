@@ -2341,8 +2341,8 @@ namespace DataBuster
         {
             var CSV = DataBuster.ReadCSV.ParseCSVLine(txt, ",", "\"");
 
-            foreach (object itmAddress in CSV)
-                ((ItemComboBox)DV.Items[FldName]).Add(itmAddress);
+            foreach (object itmValue in CSV)
+                ((ItemComboBox)DV.Items[FldName]).Add(itmValue);
         }
 
         private void ExecuteSQL(string ExSQL, string FldName)
