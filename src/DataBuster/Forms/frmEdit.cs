@@ -2165,8 +2165,7 @@ namespace DataBuster
 
                 strSQL = "SELECT * FROM FFQFSet WHERE FormName = '" + QuoteSQL(FormName) + "' ORDER BY FldNum ASC";
                 rsControlTable.Open(strSQL, m_Parent.Connection, LockType.Optimistic);
-                var loopTo = rsControlTable.Count - 1;
-                for (int i = 0, loopTo1 = (int)loopTo; i <= loopTo1; i++)
+                for (int i = 0; i <= rsControlTable.Count - 1; i++)
                 {
                     CamposLista = new string[i + 1];
                     CamposLista[i] = StringType.FromObject(rsControlTable.Fields["FieldName"].Value);
@@ -2291,26 +2290,24 @@ namespace DataBuster
             try
             {
                 rsActiveTable = new Recordset();
+                string strSQL;
+                strSQL = "SELECT * FROM [" + TableName + "]";
+                rsActiveTable.Open(strSQL, m_Parent.Connection, LockType.Optimistic);
+                DV.DataSource = rsActiveTable;
+                if (rsActiveTable.Count != 0)
                 {
-                    string strSQL;
-                    strSQL = "SELECT * FROM [" + TableName + "]";
-                    rsActiveTable.Open(strSQL, m_Parent.Connection, LockType.Optimistic);
-                    DV.DataSource = rsActiveTable;
-                    if (rsActiveTable.Count != 0)
-                    {
-                        rsActiveTable.MoveFirst();
-                        DV.Enabled = true;
-                    }
-                    else
-                    {
-                        DV.Enabled = false;
-                        SB.Text = "No records.";
-                    }
-
-                    DataGrid.DataSource = rsActiveTable;
-                    DV.DataSource = rsActiveTable;
-                    rsActiveTable.AbsolutePosition = 1;
+                    rsActiveTable.MoveFirst();
+                    DV.Enabled = true;
                 }
+                else
+                {
+                    DV.Enabled = false;
+                    SB.Text = "No records.";
+                }
+
+                DataGrid.DataSource = rsActiveTable;
+                DV.DataSource = rsActiveTable;
+                rsActiveTable.AbsolutePosition = 1;
             }
             catch (Exception ex)
             {
@@ -2342,10 +2339,10 @@ namespace DataBuster
         // Example: "CC","CD","DD","DL","IF","JG","LN","TN","TG","XZ"*
 
         {
-            var CSV = (IEnumerable)DataBuster.ReadCSV.ParseCSVLine(txt, ",", "\"");
+            var CSV = DataBuster.ReadCSV.ParseCSVLine(txt, ",", "\"");
 
-            foreach (object itmAddress in CSV)
-                ((ItemComboBox)DV.Items[FldName]).Add(itmAddress);
+            foreach (object itmValue in CSV)
+                ((ItemComboBox)DV.Items[FldName]).Add(itmValue);
         }
 
         private void ExecuteSQL(string ExSQL, string FldName)
@@ -2403,36 +2400,33 @@ namespace DataBuster
             string ColType;
             try
             {
+                for (int i = 0; i <= rsActiveTable.Fields.Count - 1; i++)
                 {
-                    var loopTo = rsActiveTable.Fields.Count - 1;
-                    for (int i = 0; i <= loopTo; i++)
+                    ColType = DV.Items[i].GetType().ToString();
+                    switch (ColType ?? "")
                     {
-                        ColType = DV.Items[i].GetType().ToString();
-                        switch (ColType ?? "")
-                        {
-                            case "Resco.Controls.ItemCheckBox":
+                        case "Resco.Controls.ItemCheckBox":
+                            {
+                                if (StringType.StrCmp(rsActiveTable.Fields[i].ToString(), "", false) == 0 | StringType.StrCmp(rsActiveTable.Fields[i].ToString(), "False", false) == 0) // Bools
                                 {
-                                    if (StringType.StrCmp(rsActiveTable.Fields[i].ToString(), "", false) == 0 | StringType.StrCmp(rsActiveTable.Fields[i].ToString(), "False", false) == 0) // Bools
-                                    {
-                                        DV.Items[i].Value = false;
-                                    }
-                                    else
-                                    {
-                                        DV.Items[i].Value = rsActiveTable.Fields[i].ToString();
-                                    }
-
-                                    break;
+                                    DV.Items[i].Value = false;
+                                }
+                                else
+                                {
+                                    DV.Items[i].Value = rsActiveTable.Fields[i].ToString();
                                 }
 
-                            case "Resco.Controls.ItemComboBox":
-                            case "Resco.Controls.ItemDateTime":
-                            case "Resco.Controls.ItemTextBox":
-                            case "Resco.Controls.ItemNumeric":
-                                {
-                                    DV.Items[i].Text = rsActiveTable.Fields[i].ToString();
-                                    break;
-                                }
-                        }
+                                break;
+                            }
+
+                        case "Resco.Controls.ItemComboBox":
+                        case "Resco.Controls.ItemDateTime":
+                        case "Resco.Controls.ItemTextBox":
+                        case "Resco.Controls.ItemNumeric":
+                            {
+                                DV.Items[i].Text = rsActiveTable.Fields[i].ToString();
+                                break;
+                            }
                     }
                 }
             }
@@ -2540,24 +2534,18 @@ namespace DataBuster
                 "Delete Record", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
             if (Res == DialogResult.Yes)
             {
-                {
-                    var withBlock = DV;
-                    withBlock.BindingContext[rsActiveTable].Position = DataGrid.CurrentRowIndex;
-                    rsActiveTable.Delete();
-                    DataGrid.DataSource = null;
-                    DataGrid.DataSource = rsActiveTable;
-                    DataGrid.CurrentRowIndex = rsActiveTable.AbsolutePosition - 1;
-                    ClearForm();
-                    ViewRecords();
-                }
+                DV.BindingContext[rsActiveTable].Position = DataGrid.CurrentRowIndex;
+                rsActiveTable.Delete();
+                DataGrid.DataSource = null;
+                DataGrid.DataSource = rsActiveTable;
+                DataGrid.CurrentRowIndex = rsActiveTable.AbsolutePosition - 1;
+                ClearForm();
+                ViewRecords();
             }
             else
             {
-                {
-                    var withBlock = DV;
-                    withBlock.BindingContext[rsActiveTable].Position = DataGrid.CurrentRowIndex;
-                    ViewRecords();
-                }
+                DV.BindingContext[rsActiveTable].Position = DataGrid.CurrentRowIndex;
+                ViewRecords();
             }
 
         }
@@ -2566,28 +2554,25 @@ namespace DataBuster
         {
             DisableEvents = true;
             string ColType;
+            for (int i = 0; i <= rsActiveTable.Fields.Count - 1; i++)
             {
-                var loopTo = rsActiveTable.Fields.Count - 1;
-                for (int i = 0; i <= loopTo; i++)
+                ColType = DV.Items[i].GetType().ToString();
+                if (StringType.StrCmp(ColType, "Resco.Controls.ItemCheckBox", false) == 0) // Bools
                 {
-                    ColType = DV.Items[i].GetType().ToString();
-                    if (StringType.StrCmp(ColType, "Resco.Controls.ItemCheckBox", false) == 0) // Bools
-                    {
-                        DV.Items[i].Value = false;
-                    }
-                    else
-                    {
-                        DV.Items[i].Text = "";
-                    }
+                    DV.Items[i].Value = false;
+                }
+                else
+                {
+                    DV.Items[i].Text = "";
+                }
 
-                    if (StringType.StrCmp(ColType, "Resco.Controls.ItemDateTime", false) == 0)
-                    {
-                        DV.Items[i].Text = StringType.FromDate(DateTime.Today);
-                    }
+                if (StringType.StrCmp(ColType, "Resco.Controls.ItemDateTime", false) == 0)
+                {
+                    DV.Items[i].Text = StringType.FromDate(DateTime.Today);
                 }
             }
 
-            if ((rsActiveTable.Count) == 0)
+            if (rsActiveTable.Count == 0)
             {
                 DV.Enabled = false;
                 SB.Text = "No Records";
@@ -2648,25 +2633,20 @@ namespace DataBuster
             DV.SelectedItem = null;
             try
             {
+                for (int i = 0; i <= rsActiveTable.Fields.Count - 1; i++)
                 {
-                    var loopTo = rsActiveTable.Fields.Count - 1;
-                    for (int i = 0; i <= loopTo; i++)
+                    string ColType;
+                    ColType = DV.Items[i].GetType().ToString();
+                    if (StringType.StrCmp(ColType, "Resco.Controls.ItemCheckBox", false) == 0) // Bools
                     {
-                        {
-                            string ColType;
-                            ColType = DV.Items[i].GetType().ToString();
-                            if (StringType.StrCmp(ColType, "Resco.Controls.ItemCheckBox", false) == 0) // Bools
-                            {
-                                rsActiveTable.Fields[i].Value = DV.Items[i].Value;
-                            }
-                            else
-                            {
-                                rsActiveTable.Fields[i].Value = DV.Items[i].Text;
-                            }
-
-                            DV.Items[i].TextFont = new Font(DV.Items[i].TextFont.Name, DV.Items[i].TextFont.Size, DV.Items[i].TextFont.Style & ~FontStyle.Bold);
-                        }
+                        rsActiveTable.Fields[i].Value = DV.Items[i].Value;
                     }
+                    else
+                    {
+                        rsActiveTable.Fields[i].Value = DV.Items[i].Text;
+                    }
+
+                    DV.Items[i].TextFont = new Font(DV.Items[i].TextFont.Name, DV.Items[i].TextFont.Size, DV.Items[i].TextFont.Style & ~FontStyle.Bold);
                 }
 
                 rsActiveTable.Update();
@@ -2695,22 +2675,19 @@ namespace DataBuster
             try
             {
                 rsActiveTable.AddNew();
+                for (int i = 0; i <= rsActiveTable.Fields.Count - 1; i++)
                 {
-                    var loopTo = rsActiveTable.Fields.Count - 1;
-                    for (int i = 0; i <= loopTo; i++)
+                    ColType = DV.Items[i].GetType().ToString();
+                    if (StringType.StrCmp(ColType, "Resco.Controls.ItemCheckBox", false) == 0) // Bools
                     {
-                        ColType = DV.Items[i].GetType().ToString();
-                        if (StringType.StrCmp(ColType, "Resco.Controls.ItemCheckBox", false) == 0) // Bools
-                        {
-                            rsActiveTable.Fields[i].Value = DV.Items[i].Value;
-                        }
-                        else
-                        {
-                            rsActiveTable.Fields[i].Value = DV.Items[i].Text;
-                        }
-
-                        DV.Items[i].TextFont = new Font(DV.Items[i].TextFont.Name, DV.Items[i].TextFont.Size, DV.Items[i].TextFont.Style & ~FontStyle.Bold);
+                        rsActiveTable.Fields[i].Value = DV.Items[i].Value;
                     }
+                    else
+                    {
+                        rsActiveTable.Fields[i].Value = DV.Items[i].Text;
+                    }
+
+                    DV.Items[i].TextFont = new Font(DV.Items[i].TextFont.Name, DV.Items[i].TextFont.Size, DV.Items[i].TextFont.Style & ~FontStyle.Bold);
                 }
 
                 rsActiveTable.Update();
@@ -2848,16 +2825,13 @@ namespace DataBuster
             strSQL = "SELECT * FROM FFQuickForms";
             rsFormTable.Open(strSQL, m_Parent.Connection, LockType.Optimistic);
             this.LstForms.Items.Clear();
+            for (j = 0; j <= rsFormTable.Count - 1; j++)
             {
-                var loopTo = rsFormTable.Count - 1;
-                for (j = 0; j <= loopTo; j++)
-                {
-                    var lstItem = new ListViewItem();
-                    lstItem.Text = StringType.FromObject(rsFormTable.Fields["FormName"].Value);
-                    lstItem.ImageIndex = 8;
-                    LstForms.Items.Add(lstItem);
-                    rsFormTable.MoveNext();
-                }
+                var lstItem = new ListViewItem();
+                lstItem.Text = StringType.FromObject(rsFormTable.Fields["FormName"].Value);
+                lstItem.ImageIndex = 8;
+                LstForms.Items.Add(lstItem);
+                rsFormTable.MoveNext();
             }
             rsFormTable.Close();
             rsFormTable.Dispose();
