@@ -2364,18 +2364,18 @@ namespace DataBuster
             rsActiveTable.Dispose();
         }
 
-        private void CreateLabel(Control lbl2, string txt)
+        private void CreateLabel(Control ctlOld, string txt)
 
         // Create a new Label equal to a Box
         {
             lbl = new clsLabel();
-            lbl.Location = lbl2.Location;
-            lbl.Size = lbl2.Size;
+            lbl.Location = ctlOld.Location;
+            lbl.Size = ctlOld.Size;
             lbl.Text = txt;
             lbl.FontStyle = FontStyle.Bold;
-            lbl.BackColor = lbl2.BackColor;
-            lbl2.Parent.Controls.Add(lbl);
-            lbl2.Parent.Controls.Remove(lbl2);
+            lbl.BackColor = ctlOld.BackColor;
+            ctlOld.Parent.Controls.Add(lbl);
+            ctlOld.Parent.Controls.Remove(ctlOld);
         }
 
         private void BindingFields()
