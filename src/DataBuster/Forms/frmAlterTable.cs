@@ -2076,11 +2076,11 @@ namespace DataBuster
 				string strSQL;
 				strSQL = "ALTER TABLE [" + EscapeName(m_TableName) + "] DROP [" + EscapeName(lstProperties.Items[lstProperties.SelectedIndices[0]].Text) + "]";
 
-				var temp = new InTheHand.AdoceNet.Connection();
+				InTheHand.AdoceNet.Connection dataCONN = new InTheHand.AdoceNet.Connection();
 				try
 				{
-					temp.Open(modGlobals.gcDBName);
-					temp.ExecuteNonQuery(strSQL);
+					dataCONN.Open(modGlobals.gcDBName);
+					dataCONN.ExecuteNonQuery(strSQL);
 					lstProperties.Items.RemoveAt(lstProperties.SelectedIndices[0]);
 				}
 				catch (Exception Exception)
@@ -2090,8 +2090,8 @@ namespace DataBuster
 				}
 				finally
 				{
-					temp.Close();
-					temp.Dispose();
+					dataCONN.Close();
+					dataCONN.Dispose();
 				}
 
 			}
@@ -2141,13 +2141,12 @@ namespace DataBuster
 			if (string.Compare(txtNewFieldName.Text, "", false) == 0) return;
 			InTheHand.AdoceNet.Connection dataCONN = new InTheHand.AdoceNet.Connection();
 			{
-				var withBlock = dataCONN;
 				string strSQL;
 				strSQL = "ALTER TABLE [" + EscapeName(m_TableName) + "] RENAME [" + EscapeName(txtOldFieldName.Text) + "] TO [" + EscapeName(txtNewFieldName.Text) + "]";
 				try
 				{
-					withBlock.Open(modGlobals.gcDBName);
-					withBlock.ExecuteNonQuery(strSQL);
+					dataCONN.Open(modGlobals.gcDBName);
+					dataCONN.ExecuteNonQuery(strSQL);
 				}
 				catch (Exception Exception)
 				{
@@ -2156,8 +2155,8 @@ namespace DataBuster
 				}
 				finally
 				{
-					withBlock.Close();
-					withBlock.Dispose();
+					dataCONN.Close();
+					dataCONN.Dispose();
 				}
 				lstProperties.Items[lstProperties.SelectedIndices[0]].Text = txtNewFieldName.Text;
 				lstProperties.Items[i].Selected = false;
