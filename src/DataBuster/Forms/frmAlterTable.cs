@@ -1947,7 +1947,7 @@ namespace DataBuster
 		#region Native code
 		private void FormCenter(Panel Frm)
 		{
-			Frm.Top = checked((int)Math.Round((double)(ClientRectangle.Height * 0.85) / 2 - Frm.Height / 2d));
+			Frm.Top = checked((int)Math.Round(ClientRectangle.Height * 0.85 / 2 - Frm.Height / 2d));
 			Frm.Left = checked((int)Math.Round((double)ClientRectangle.Width / 2 - Frm.Width / 2d));
 			Frm.Visible = true;
 		}
