@@ -1922,9 +1922,9 @@ namespace DataBuster
 				dataCONN.Open(modGlobals.gcDBName);
 				dataCONN.ExecuteNonQuery(strSQL);
 			}
-			catch (Exception Exception)
+			catch (Exception ex)
 			{
-				Interaction.MsgBox(Exception.Message, MsgBoxStyle.Critical, "Error renaming table");
+				Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, "Error renaming table");
 				return;
 			}
 			finally
@@ -2040,9 +2040,9 @@ namespace DataBuster
 					dataCONN.Open(modGlobals.gcDBName);
 					dataCONN.ExecuteNonQuery(strSQL);
 				}
-				catch (Exception Exception)
+				catch (Exception ex)
 				{
-					Interaction.MsgBox(Exception.Message, MsgBoxStyle.Critical, "Error adding field");
+					Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, "Error adding field");
 					return;
 				}
 				finally
@@ -2083,10 +2083,10 @@ namespace DataBuster
 					dataCONN.ExecuteNonQuery(strSQL);
 					lstProperties.Items.RemoveAt(lstProperties.SelectedIndices[0]);
 				}
-				catch (Exception Exception)
+				catch (Exception ex)
 				{
 					Interaction.MsgBox(strSQL, MsgBoxStyle.OkOnly);
-					Interaction.MsgBox(Exception.Message, MsgBoxStyle.Critical, "Error removing field");
+					Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, "Error removing field");
 				}
 				finally
 				{
@@ -2148,9 +2148,9 @@ namespace DataBuster
 					dataCONN.Open(modGlobals.gcDBName);
 					dataCONN.ExecuteNonQuery(strSQL);
 				}
-				catch (Exception Exception)
+				catch (Exception ex)
 				{
-					Interaction.MsgBox(Exception.Message, MsgBoxStyle.Critical, "Error renaming field");
+					Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, "Error renaming field");
 					return;
 				}
 				finally
