@@ -799,20 +799,20 @@ namespace DataBuster {
         
         private void AddField() {
             if ((this.txtTableName.Text == "")) {
-                Microsoft.VisualBasic.Interaction.MsgBox("You need to enter Table name before start filling fields attributes.", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical)), "Form Factory");
+                Microsoft.VisualBasic.Interaction.MsgBox("You need to enter Table name before start filling fields attributes.", Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical, "Form Factory");
                 this.txtTableName.Focus();
             }
             else if ((this.txtFieldName.Text == "")) {
-                Microsoft.VisualBasic.Interaction.MsgBox("You need to enter field name before", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical)), "Form Factory");
+                Microsoft.VisualBasic.Interaction.MsgBox("You need to enter field name before", Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical, "Form Factory");
                 this.txtFieldName.Focus();
             }
             else if ((this.cboDataType.Items.IndexOf(this.cboDataType.Text) == -1)) {
-                Microsoft.VisualBasic.Interaction.MsgBox("You need to choose field type before", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical)), "Form Factory");
+                Microsoft.VisualBasic.Interaction.MsgBox("You need to choose field type before", Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical, "Form Factory");
                 this.cboDataType.Focus();
             }
             else if (((this.cboDataType.Text == "Text") 
                         && (this.txtFieldLength.Text == ""))) {
-                Microsoft.VisualBasic.Interaction.MsgBox("You need to enter field length before", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical)), "Form Factory");
+                Microsoft.VisualBasic.Interaction.MsgBox("You need to enter field length before", Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical, "Form Factory");
                 this.txtFieldLength.Focus();
             }
             else {
@@ -936,11 +936,11 @@ namespace DataBuster {
             int i;
             string dName;
             if ((this.txtTableName.Text == "")) {
-                Microsoft.VisualBasic.Interaction.MsgBox("Please enter the table name, before proceed.", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.Exclamation|Microsoft.VisualBasic.MsgBoxStyle.OkOnly)), "Table Creation");
+                Microsoft.VisualBasic.Interaction.MsgBox("Please enter the table name, before proceed.", Microsoft.VisualBasic.MsgBoxStyle.Exclamation|Microsoft.VisualBasic.MsgBoxStyle.OkOnly, "Table Creation");
                 this.txtTableName.Focus();
             }
             else if (this.TableExist(this.txtTableName.Text)) {
-                Microsoft.VisualBasic.Interaction.MsgBox("Sorry, the Table Name already exist. Please choose other name to continue.", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.Exclamation|Microsoft.VisualBasic.MsgBoxStyle.OkOnly)), "Table Creation");
+                Microsoft.VisualBasic.Interaction.MsgBox("Sorry, the Table Name already exist. Please choose other name to continue.", Microsoft.VisualBasic.MsgBoxStyle.Exclamation|Microsoft.VisualBasic.MsgBoxStyle.OkOnly, "Table Creation");
                 this.txtTableName.Focus();
             }
             else {
@@ -949,7 +949,7 @@ namespace DataBuster {
                 int ih = 0;
                 ih = (this.lstProperties.Items.Count - 1);
                 for (i = 0; (i <= ih); i++) {
-                    modGlobals.gaFieldList = ((string[])(Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(((System.Array)(modGlobals.gaFieldList)), new string[(i + 1)])));
+                    modGlobals.gaFieldList = (string[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(modGlobals.gaFieldList, new string[i + 1]);
                     dName = this.QuoteIdentifier(this.lstProperties.Items[i].Text);
                     fType = this.lstProperties.Items[i].SubItems[1].Text;
                     if ((fType == "Text")) {
@@ -1011,7 +1011,7 @@ namespace DataBuster {
                     this.m_Parent.cnDataFile.ExecuteNonQuery(SQLString);
                 }
                 catch (System.Exception ex) {
-                    Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical)), "Error in Table Creation");
+                    Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical, "Error in Table Creation");
                     return;
                 }
                 
@@ -1173,7 +1173,7 @@ namespace DataBuster {
         private void NewTable() {
             Microsoft.VisualBasic.MsgBoxResult msgResult;
             if ((this.nuevaTabla == true)) {
-                msgResult = Microsoft.VisualBasic.Interaction.MsgBox("You currently work is not saved. You want to discard it?", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.YesNo|Microsoft.VisualBasic.MsgBoxStyle.Critical)), "New Table");
+                msgResult = Microsoft.VisualBasic.Interaction.MsgBox("You currently work is not saved. You want to discard it?", Microsoft.VisualBasic.MsgBoxStyle.YesNo|Microsoft.VisualBasic.MsgBoxStyle.Critical, "New Table");
                 if ((msgResult == Microsoft.VisualBasic.MsgBoxResult.No)) {
                     return;
                 }
@@ -1208,7 +1208,7 @@ namespace DataBuster {
                     break;
                 case 1:
                     if ((this.lstProperties.Items.Count == 0)) {
-                        Microsoft.VisualBasic.Interaction.MsgBox("You need to enter at least 1 field definition to proceed!", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical)), "Save Table");
+                        Microsoft.VisualBasic.Interaction.MsgBox("You need to enter at least 1 field definition to proceed!", Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical, "Save Table");
                         break;
                     }
 
@@ -1240,7 +1240,7 @@ namespace DataBuster {
                 this.lstProperties.Items.RemoveAt(this.lstProperties.SelectedIndices[0]);
             }
             else {
-                Microsoft.VisualBasic.Interaction.MsgBox("No item has been selected.", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.Information|Microsoft.VisualBasic.MsgBoxStyle.OkOnly)), "No selection");
+                Microsoft.VisualBasic.Interaction.MsgBox("No item has been selected.", Microsoft.VisualBasic.MsgBoxStyle.Information|Microsoft.VisualBasic.MsgBoxStyle.OkOnly, "No selection");
             }
         }
 
@@ -1269,7 +1269,7 @@ namespace DataBuster {
         
         private void MenuItem9_Click(object sender, System.EventArgs e) {
             if ((this.lstProperties.Items.Count == 0)) {
-                Microsoft.VisualBasic.Interaction.MsgBox("You need to enter at least 1 field definition to proceed!", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical)), "Save Table");
+                Microsoft.VisualBasic.Interaction.MsgBox("You need to enter at least 1 field definition to proceed!", Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical, "Save Table");
                 return;
             }
             
