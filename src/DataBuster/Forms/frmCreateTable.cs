@@ -852,12 +852,12 @@ namespace DataBuster {
         
         public void NumbersOnlyInTextBoxFocusToNextControl(System.Windows.Forms.TextBox txtBoxCtrl, System.Windows.Forms.KeyPressEventArgs e, System.Windows.Forms.Control NextCtrl) {
             string Valid;
-            Valid = "1234567890" + ((char)(8)) + ((char)(13));
+            Valid = "1234567890" + (char)Keys.Back + (char)Keys.Enter;
             if ((Microsoft.VisualBasic.Strings.InStr(Valid, e.KeyChar.ToString(), Microsoft.VisualBasic.CompareMethod.Binary) == 0)) {
                 System.Windows.Forms.MessageBox.Show("Input numbers only", "Numbers Only");
                 e.Handled = true;
             }
-            if ((e.KeyChar == ((char)(13)))) {
+            if ((e.KeyChar == (char)Keys.Enter)) {
                 NextCtrl.Focus();
                 e.Handled = true;
             }
