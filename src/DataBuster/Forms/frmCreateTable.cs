@@ -946,8 +946,7 @@ namespace DataBuster {
             else {
                 SQLString = ("CREATE TABLE " 
                             + (this.QuoteIdentifier(this.txtTableName.Text) + " ("));
-                int ih = 0;
-                ih = (this.lstProperties.Items.Count - 1);
+                int ih = (this.lstProperties.Items.Count - 1);
                 for (i = 0; (i <= ih); i++) {
                     modGlobals.gaFieldList = (string[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(modGlobals.gaFieldList, new string[i + 1]);
                     dName = this.QuoteIdentifier(this.lstProperties.Items[i].Text);
@@ -1029,9 +1028,7 @@ namespace DataBuster {
 
                 
                 try {
-                    int izh = 0;
-                    izh = (this.lstProperties.Items.Count - 1);
-                    for (i = 0; (i <= izh); i++) {
+                    for (i = 0; (i <= (this.lstProperties.Items.Count - 1)); i++) {
                         if ((this.lstProperties.Items[i].SubItems[3].Text != "NO")) {
                             dName = this.QuoteIdentifier(this.lstProperties.Items[i].Text);
                             string direction = ((Microsoft.VisualBasic.Strings.UCase(this.lstProperties.Items[i].SubItems[3].Text) == "DESC") ? "DESC" : "ASC");
@@ -1131,12 +1128,10 @@ namespace DataBuster {
             this.rsQfrms.Update();
             this.rsQfrms.Close();
             this.rsQfrms.Dispose();
-            int intltval;
-            intltval = (this.lstProperties.Items.Count - 1);
             SQL = "SELECT * FROM FFQFSet ORDER BY ID DESC";
             this.rsQfrmsCtl.Open(SQL, this.m_Parent.Connection, InTheHand.AdoceNet.LockType.Optimistic);
             int intlim;
-            for (intlim = 0; (intlim <= intltval); intlim = (intlim + 1)) {
+            for (intlim = 0; (intlim <= (this.lstProperties.Items.Count - 1)); intlim = (intlim + 1)) {
                 this.rsQfrmsCtl.AddNew();
                 this.rsQfrmsCtl.Fields["Id"].Value = NewID;
                 this.rsQfrmsCtl.Fields["FormName"].Value = FormName;
