@@ -756,22 +756,22 @@ namespace DataBuster {
             this.Text = "Create Table";
         }
         
-        public void Move(MoveDirection val) {
+        public void Move(MoveDirection direction) {
             if ((this.lstProperties.SelectedIndices.Count == 0)) {
                 return;
             }
             object Selection = this.lstProperties.SelectedIndices[0];
-            if ((((val == MoveDirection.Up) && (System.Convert.ToInt32(Selection) == 0)) 
-                        || ((val == MoveDirection.Down) && (System.Convert.ToInt32(Selection) == (this.lstProperties.Items.Count - 1))))) {
+            if ((((direction == MoveDirection.Up) && (System.Convert.ToInt32(Selection) == 0)) 
+                        || ((direction == MoveDirection.Down) && (System.Convert.ToInt32(Selection) == (this.lstProperties.Items.Count - 1))))) {
                 return;
             }
             object Item = this.lstProperties.Items[System.Convert.ToInt32(Selection)];
             this.lstProperties.Items.RemoveAt(System.Convert.ToInt32(Selection));
-            if ((val == MoveDirection.Up)) {
+            if ((direction == MoveDirection.Up)) {
                 Selection = (System.Convert.ToDouble(Selection) - 1);
                 this.lstProperties.Items.Insert(System.Convert.ToInt32(Selection), ((ListViewItem)(Item)));
             }
-            else if ((val == MoveDirection.Down)) {
+            else if ((direction == MoveDirection.Down)) {
                 Selection = (System.Convert.ToDouble(Selection) + 1);
                 this.lstProperties.Items.Insert(System.Convert.ToInt32(Selection), ((ListViewItem)(Item)));
             }
@@ -911,13 +911,13 @@ namespace DataBuster {
             return TableExist;
         }
         
-        private bool FormExist(string TN) {
+        private bool FormExist(string FN) {
             bool FormExist = default;
             int i;
             string Fname;
             for (i = 0; (i <= (clsStrt.frm1.LstForms.Items.Count - 1)); i = (i + 1)) {
                 Fname = Microsoft.VisualBasic.Strings.UCase(clsStrt.frm1.LstForms.Items[i].Text);
-                if ((Fname == Microsoft.VisualBasic.Strings.UCase(TN))) {
+                if ((Fname == Microsoft.VisualBasic.Strings.UCase(FN))) {
                     FormExist = true;
                 }
             }
@@ -946,8 +946,8 @@ namespace DataBuster {
             else {
                 SQLString = ("CREATE TABLE " 
                             + (this.QuoteIdentifier(this.txtTableName.Text) + " ("));
-                int ih = (this.lstProperties.Items.Count - 1);
-                for (i = 0; (i <= ih); i++) {
+                int lastIndex = (this.lstProperties.Items.Count - 1);
+                for (i = 0; (i <= lastIndex); i++) {
                     modGlobals.gaFieldList = (string[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(modGlobals.gaFieldList, new string[i + 1]);
                     dName = this.QuoteIdentifier(this.lstProperties.Items[i].Text);
                     fType = this.lstProperties.Items[i].SubItems[1].Text;
@@ -979,19 +979,19 @@ namespace DataBuster {
                         sqlType = " bit";
                     }
 
-                    string withennKeyword;
+                    string lengthClause;
                     if ((this.lstProperties.Items[i].SubItems[2].Text != "")) {
-                        withennKeyword = ("(" 
+                        lengthClause = ("(" 
                                     + (lstProperties.Items[i].SubItems[2].Text + ")"));
                     }
                     else {
-                        withennKeyword = "";
+                        lengthClause = "";
                     }
 
                     modGlobals.gaFieldList[i] = (((((dName + " ") 
                                     + (sqlType + " ")) 
-                                    + withennKeyword)));
-                    if ((i == ih)) {
+                                    + lengthClause)));
+                    if ((i == lastIndex)) {
                         SQLString = (SQLString + modGlobals.gaFieldList[i]);
                     }
                     else {
@@ -1074,7 +1074,7 @@ namespace DataBuster {
         
         private void CreateForm() {
             string FormName;
-            ListViewItem r;
+            ListViewItem lvForm;
 
             while (true) {
                 FormName = Microsoft.VisualBasic.Interaction.InputBox("Please enter the Form Name", "Form Name", (this.txtTableName.Text + " Form"), -1, -1);
@@ -1130,14 +1130,14 @@ namespace DataBuster {
             this.rsQfrms.Dispose();
             SQL = "SELECT * FROM FFQFSet ORDER BY ID DESC";
             this.rsQfrmsCtl.Open(SQL, this.m_Parent.Connection, InTheHand.AdoceNet.LockType.Optimistic);
-            int intlim;
-            for (intlim = 0; (intlim <= (this.lstProperties.Items.Count - 1)); intlim = (intlim + 1)) {
+            int intField;
+            for (intField = 0; (intField <= (this.lstProperties.Items.Count - 1)); intField = (intField + 1)) {
                 this.rsQfrmsCtl.AddNew();
                 this.rsQfrmsCtl.Fields["Id"].Value = NewID;
                 this.rsQfrmsCtl.Fields["FormName"].Value = FormName;
-                this.rsQfrmsCtl.Fields["FldNum"].Value = intlim;
+                this.rsQfrmsCtl.Fields["FldNum"].Value = intField;
                 string FieldName;
-                FieldName = this.lstProperties.Items[intlim].Text;
+                FieldName = this.lstProperties.Items[intField].Text;
                 this.rsQfrmsCtl.Fields["FieldName"].Value = FieldName;
                 this.rsQfrmsCtl.Fields["CtlType"].Value = 0;
                 this.rsQfrmsCtl.Fields["Label"].Value = (FieldName + ":");
@@ -1156,10 +1156,10 @@ namespace DataBuster {
 
             this.rsQfrmsCtl.Close();
             this.rsQfrmsCtl.Dispose();
-            r = new ListViewItem();
-            r.Text = FormName;
-            r.ImageIndex = 2;
-            clsStrt.frm1.LstForms.Items.Add(r);
+            lvForm = new ListViewItem();
+            lvForm.Text = FormName;
+            lvForm.ImageIndex = 2;
+            clsStrt.frm1.LstForms.Items.Add(lvForm);
             clsStrt.frm1.LstForms.View = System.Windows.Forms.View.LargeIcon;
             clsStrt.frm1.LstForms.Visible = true;
             MessageBox.Show(("Form \'" + (FormName + "\' created with success.")), "Form Creation", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
