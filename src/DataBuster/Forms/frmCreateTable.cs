@@ -760,22 +760,22 @@ namespace DataBuster {
             if ((this.lstProperties.SelectedIndices.Count == 0)) {
                 return;
             }
-            object Selection = this.lstProperties.SelectedIndices[0];
-            if ((((direction == MoveDirection.Up) && (System.Convert.ToInt32(Selection) == 0)) 
-                        || ((direction == MoveDirection.Down) && (System.Convert.ToInt32(Selection) == (this.lstProperties.Items.Count - 1))))) {
+            int Selection = this.lstProperties.SelectedIndices[0];
+            if ((((direction == MoveDirection.Up) && (Selection == 0)) 
+                        || ((direction == MoveDirection.Down) && (Selection == (this.lstProperties.Items.Count - 1))))) {
                 return;
             }
-            object Item = this.lstProperties.Items[System.Convert.ToInt32(Selection)];
-            this.lstProperties.Items.RemoveAt(System.Convert.ToInt32(Selection));
+            ListViewItem Item = this.lstProperties.Items[Selection];
+            this.lstProperties.Items.RemoveAt(Selection);
             if ((direction == MoveDirection.Up)) {
-                Selection = (System.Convert.ToDouble(Selection) - 1);
-                this.lstProperties.Items.Insert(System.Convert.ToInt32(Selection), ((ListViewItem)(Item)));
+                Selection = (Selection - 1);
+                this.lstProperties.Items.Insert(Selection, Item);
             }
             else if ((direction == MoveDirection.Down)) {
-                Selection = (System.Convert.ToDouble(Selection) + 1);
-                this.lstProperties.Items.Insert(System.Convert.ToInt32(Selection), ((ListViewItem)(Item)));
+                Selection = (Selection + 1);
+                this.lstProperties.Items.Insert(Selection, Item);
             }
-            this.lstProperties.Items[System.Convert.ToInt32(Selection)].Selected = true;
+            this.lstProperties.Items[Selection].Selected = true;
         }
         
         public void ShowTable(string TableName) {
