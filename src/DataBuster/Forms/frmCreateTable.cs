@@ -816,17 +816,17 @@ namespace DataBuster {
                 this.txtFieldLength.Focus();
             }
             else {
-                ListViewItem lvDummy = new ListViewItem();
-                lvDummy.Text = this.txtFieldName.Text;
-                lvDummy.SubItems.Add(this.cboDataType.Text);
-                lvDummy.SubItems.Add(this.txtFieldLength.Text);
+                ListViewItem lvField = new ListViewItem();
+                lvField.Text = this.txtFieldName.Text;
+                lvField.SubItems.Add(this.cboDataType.Text);
+                lvField.SubItems.Add(this.txtFieldLength.Text);
                 if (this.chkIndexed.Checked) {
-                    lvDummy.SubItems.Add(this.cboIndexed.Text);
+                    lvField.SubItems.Add(this.cboIndexed.Text);
                 }
                 else {
-                    lvDummy.SubItems.Add("NO");
+                    lvField.SubItems.Add("NO");
                 }
-                this.lstProperties.Items.Add(lvDummy);
+                this.lstProperties.Items.Add(lvField);
                 this.txtFieldName.Text = "";
                 this.cboDataType.SelectedIndex = -1;
                 this.txtFieldLength.Text = "";
