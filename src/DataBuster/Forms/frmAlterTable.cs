@@ -1922,9 +1922,9 @@ namespace DataBuster
 				dataCONN.Open(modGlobals.gcDBName);
 				dataCONN.ExecuteNonQuery(strSQL);
 			}
-			catch (Exception Exception)
+			catch (Exception ex)
 			{
-				Interaction.MsgBox(Exception.Message, MsgBoxStyle.Critical, "Error renaming table");
+				Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, "Error renaming table");
 				return;
 			}
 			finally
@@ -1947,7 +1947,7 @@ namespace DataBuster
 		#region Native code
 		private void FormCenter(Panel Frm)
 		{
-			Frm.Top = checked((int)Math.Round((double)(ClientRectangle.Height * 0.85) / 2 - Frm.Height / 2d));
+			Frm.Top = checked((int)Math.Round(ClientRectangle.Height * 0.85 / 2 - Frm.Height / 2d));
 			Frm.Left = checked((int)Math.Round((double)ClientRectangle.Width / 2 - Frm.Width / 2d));
 			Frm.Visible = true;
 		}
@@ -2040,9 +2040,9 @@ namespace DataBuster
 					dataCONN.Open(modGlobals.gcDBName);
 					dataCONN.ExecuteNonQuery(strSQL);
 				}
-				catch (Exception Exception)
+				catch (Exception ex)
 				{
-					Interaction.MsgBox(Exception.Message, MsgBoxStyle.Critical, "Error adding field");
+					Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, "Error adding field");
 					return;
 				}
 				finally
@@ -2076,22 +2076,22 @@ namespace DataBuster
 				string strSQL;
 				strSQL = "ALTER TABLE [" + EscapeName(m_TableName) + "] DROP [" + EscapeName(lstProperties.Items[lstProperties.SelectedIndices[0]].Text) + "]";
 
-				var temp = new InTheHand.AdoceNet.Connection();
+				InTheHand.AdoceNet.Connection dataCONN = new InTheHand.AdoceNet.Connection();
 				try
 				{
-					temp.Open(modGlobals.gcDBName);
-					temp.ExecuteNonQuery(strSQL);
+					dataCONN.Open(modGlobals.gcDBName);
+					dataCONN.ExecuteNonQuery(strSQL);
 					lstProperties.Items.RemoveAt(lstProperties.SelectedIndices[0]);
 				}
-				catch (Exception Exception)
+				catch (Exception ex)
 				{
 					Interaction.MsgBox(strSQL, MsgBoxStyle.OkOnly);
-					Interaction.MsgBox(Exception.Message, MsgBoxStyle.Critical, "Error removing field");
+					Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, "Error removing field");
 				}
 				finally
 				{
-					temp.Close();
-					temp.Dispose();
+					dataCONN.Close();
+					dataCONN.Dispose();
 				}
 
 			}
@@ -2141,23 +2141,22 @@ namespace DataBuster
 			if (string.Compare(txtNewFieldName.Text, "", false) == 0) return;
 			InTheHand.AdoceNet.Connection dataCONN = new InTheHand.AdoceNet.Connection();
 			{
-				var withBlock = dataCONN;
 				string strSQL;
 				strSQL = "ALTER TABLE [" + EscapeName(m_TableName) + "] RENAME [" + EscapeName(txtOldFieldName.Text) + "] TO [" + EscapeName(txtNewFieldName.Text) + "]";
 				try
 				{
-					withBlock.Open(modGlobals.gcDBName);
-					withBlock.ExecuteNonQuery(strSQL);
+					dataCONN.Open(modGlobals.gcDBName);
+					dataCONN.ExecuteNonQuery(strSQL);
 				}
-				catch (Exception Exception)
+				catch (Exception ex)
 				{
-					Interaction.MsgBox(Exception.Message, MsgBoxStyle.Critical, "Error renaming field");
+					Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, "Error renaming field");
 					return;
 				}
 				finally
 				{
-					withBlock.Close();
-					withBlock.Dispose();
+					dataCONN.Close();
+					dataCONN.Dispose();
 				}
 				lstProperties.Items[lstProperties.SelectedIndices[0]].Text = txtNewFieldName.Text;
 				lstProperties.Items[i].Selected = false;

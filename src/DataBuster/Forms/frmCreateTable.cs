@@ -756,26 +756,26 @@ namespace DataBuster {
             this.Text = "Create Table";
         }
         
-        public void Move(MoveDirection val) {
+        public void Move(MoveDirection direction) {
             if ((this.lstProperties.SelectedIndices.Count == 0)) {
                 return;
             }
-            object Selection = this.lstProperties.SelectedIndices[0];
-            if ((((val == MoveDirection.Up) && (System.Convert.ToInt32(Selection) == 0)) 
-                        || ((val == MoveDirection.Down) && (System.Convert.ToInt32(Selection) == (this.lstProperties.Items.Count - 1))))) {
+            int Selection = this.lstProperties.SelectedIndices[0];
+            if ((((direction == MoveDirection.Up) && (Selection == 0)) 
+                        || ((direction == MoveDirection.Down) && (Selection == (this.lstProperties.Items.Count - 1))))) {
                 return;
             }
-            object Item = this.lstProperties.Items[System.Convert.ToInt32(Selection)];
-            this.lstProperties.Items.RemoveAt(System.Convert.ToInt32(Selection));
-            if ((val == MoveDirection.Up)) {
-                Selection = (System.Convert.ToDouble(Selection) - 1);
-                this.lstProperties.Items.Insert(System.Convert.ToInt32(Selection), ((ListViewItem)(Item)));
+            ListViewItem Item = this.lstProperties.Items[Selection];
+            this.lstProperties.Items.RemoveAt(Selection);
+            if ((direction == MoveDirection.Up)) {
+                Selection = (Selection - 1);
+                this.lstProperties.Items.Insert(Selection, Item);
             }
-            else if ((val == MoveDirection.Down)) {
-                Selection = (System.Convert.ToDouble(Selection) + 1);
-                this.lstProperties.Items.Insert(System.Convert.ToInt32(Selection), ((ListViewItem)(Item)));
+            else if ((direction == MoveDirection.Down)) {
+                Selection = (Selection + 1);
+                this.lstProperties.Items.Insert(Selection, Item);
             }
-            this.lstProperties.Items[System.Convert.ToInt32(Selection)].Selected = true;
+            this.lstProperties.Items[Selection].Selected = true;
         }
         
         public void ShowTable(string TableName) {
@@ -799,34 +799,34 @@ namespace DataBuster {
         
         private void AddField() {
             if ((this.txtTableName.Text == "")) {
-                Microsoft.VisualBasic.Interaction.MsgBox("You need to enter Table name before start filling fields attributes.", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical)), "Form Factory");
+                Microsoft.VisualBasic.Interaction.MsgBox("You need to enter Table name before start filling fields attributes.", Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical, "Form Factory");
                 this.txtTableName.Focus();
             }
             else if ((this.txtFieldName.Text == "")) {
-                Microsoft.VisualBasic.Interaction.MsgBox("You need to enter field name before", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical)), "Form Factory");
+                Microsoft.VisualBasic.Interaction.MsgBox("You need to enter field name before", Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical, "Form Factory");
                 this.txtFieldName.Focus();
             }
             else if ((this.cboDataType.Items.IndexOf(this.cboDataType.Text) == -1)) {
-                Microsoft.VisualBasic.Interaction.MsgBox("You need to choose field type before", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical)), "Form Factory");
+                Microsoft.VisualBasic.Interaction.MsgBox("You need to choose field type before", Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical, "Form Factory");
                 this.cboDataType.Focus();
             }
             else if (((this.cboDataType.Text == "Text") 
                         && (this.txtFieldLength.Text == ""))) {
-                Microsoft.VisualBasic.Interaction.MsgBox("You need to enter field length before", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical)), "Form Factory");
+                Microsoft.VisualBasic.Interaction.MsgBox("You need to enter field length before", Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical, "Form Factory");
                 this.txtFieldLength.Focus();
             }
             else {
-                ListViewItem lvDummy = new ListViewItem();
-                lvDummy.Text = this.txtFieldName.Text;
-                lvDummy.SubItems.Add(this.cboDataType.Text);
-                lvDummy.SubItems.Add(this.txtFieldLength.Text);
+                ListViewItem lvField = new ListViewItem();
+                lvField.Text = this.txtFieldName.Text;
+                lvField.SubItems.Add(this.cboDataType.Text);
+                lvField.SubItems.Add(this.txtFieldLength.Text);
                 if (this.chkIndexed.Checked) {
-                    lvDummy.SubItems.Add(this.cboIndexed.Text);
+                    lvField.SubItems.Add(this.cboIndexed.Text);
                 }
                 else {
-                    lvDummy.SubItems.Add("NO");
+                    lvField.SubItems.Add("NO");
                 }
-                this.lstProperties.Items.Add(lvDummy);
+                this.lstProperties.Items.Add(lvField);
                 this.txtFieldName.Text = "";
                 this.cboDataType.SelectedIndex = -1;
                 this.txtFieldLength.Text = "";
@@ -852,12 +852,12 @@ namespace DataBuster {
         
         public void NumbersOnlyInTextBoxFocusToNextControl(System.Windows.Forms.TextBox txtBoxCtrl, System.Windows.Forms.KeyPressEventArgs e, System.Windows.Forms.Control NextCtrl) {
             string Valid;
-            Valid = "1234567890" + ((char)(8)) + ((char)(13));
+            Valid = "1234567890" + (char)Keys.Back + (char)Keys.Enter;
             if ((Microsoft.VisualBasic.Strings.InStr(Valid, e.KeyChar.ToString(), Microsoft.VisualBasic.CompareMethod.Binary) == 0)) {
                 System.Windows.Forms.MessageBox.Show("Input numbers only", "Numbers Only");
                 e.Handled = true;
             }
-            if ((e.KeyChar == ((char)(13)))) {
+            if ((e.KeyChar == (char)Keys.Enter)) {
                 NextCtrl.Focus();
                 e.Handled = true;
             }
@@ -911,13 +911,13 @@ namespace DataBuster {
             return TableExist;
         }
         
-        private bool FormExist(string TN) {
+        private bool FormExist(string FN) {
             bool FormExist = default;
             int i;
             string Fname;
             for (i = 0; (i <= (clsStrt.frm1.LstForms.Items.Count - 1)); i = (i + 1)) {
                 Fname = Microsoft.VisualBasic.Strings.UCase(clsStrt.frm1.LstForms.Items[i].Text);
-                if ((Fname == Microsoft.VisualBasic.Strings.UCase(TN))) {
+                if ((Fname == Microsoft.VisualBasic.Strings.UCase(FN))) {
                     FormExist = true;
                 }
             }
@@ -936,20 +936,19 @@ namespace DataBuster {
             int i;
             string dName;
             if ((this.txtTableName.Text == "")) {
-                Microsoft.VisualBasic.Interaction.MsgBox("Please enter the table name, before proceed.", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.Exclamation|Microsoft.VisualBasic.MsgBoxStyle.OkOnly)), "Table Creation");
+                Microsoft.VisualBasic.Interaction.MsgBox("Please enter the table name, before proceed.", Microsoft.VisualBasic.MsgBoxStyle.Exclamation|Microsoft.VisualBasic.MsgBoxStyle.OkOnly, "Table Creation");
                 this.txtTableName.Focus();
             }
             else if (this.TableExist(this.txtTableName.Text)) {
-                Microsoft.VisualBasic.Interaction.MsgBox("Sorry, the Table Name already exist. Please choose other name to continue.", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.Exclamation|Microsoft.VisualBasic.MsgBoxStyle.OkOnly)), "Table Creation");
+                Microsoft.VisualBasic.Interaction.MsgBox("Sorry, the Table Name already exist. Please choose other name to continue.", Microsoft.VisualBasic.MsgBoxStyle.Exclamation|Microsoft.VisualBasic.MsgBoxStyle.OkOnly, "Table Creation");
                 this.txtTableName.Focus();
             }
             else {
                 SQLString = ("CREATE TABLE " 
                             + (this.QuoteIdentifier(this.txtTableName.Text) + " ("));
-                int ih = 0;
-                ih = (this.lstProperties.Items.Count - 1);
-                for (i = 0; (i <= ih); i++) {
-                    modGlobals.gaFieldList = ((string[])(Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(((System.Array)(modGlobals.gaFieldList)), new string[(i + 1)])));
+                int lastIndex = (this.lstProperties.Items.Count - 1);
+                for (i = 0; (i <= lastIndex); i++) {
+                    modGlobals.gaFieldList = (string[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(modGlobals.gaFieldList, new string[i + 1]);
                     dName = this.QuoteIdentifier(this.lstProperties.Items[i].Text);
                     fType = this.lstProperties.Items[i].SubItems[1].Text;
                     if ((fType == "Text")) {
@@ -980,19 +979,19 @@ namespace DataBuster {
                         sqlType = " bit";
                     }
 
-                    string withennKeyword;
+                    string lengthClause;
                     if ((this.lstProperties.Items[i].SubItems[2].Text != "")) {
-                        withennKeyword = ("(" 
+                        lengthClause = ("(" 
                                     + (lstProperties.Items[i].SubItems[2].Text + ")"));
                     }
                     else {
-                        withennKeyword = "";
+                        lengthClause = "";
                     }
 
                     modGlobals.gaFieldList[i] = (((((dName + " ") 
                                     + (sqlType + " ")) 
-                                    + withennKeyword)));
-                    if ((i == ih)) {
+                                    + lengthClause)));
+                    if ((i == lastIndex)) {
                         SQLString = (SQLString + modGlobals.gaFieldList[i]);
                     }
                     else {
@@ -1011,7 +1010,7 @@ namespace DataBuster {
                     this.m_Parent.cnDataFile.ExecuteNonQuery(SQLString);
                 }
                 catch (System.Exception ex) {
-                    Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical)), "Error in Table Creation");
+                    Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical, "Error in Table Creation");
                     return;
                 }
                 
@@ -1029,9 +1028,7 @@ namespace DataBuster {
 
                 
                 try {
-                    int izh = 0;
-                    izh = (this.lstProperties.Items.Count - 1);
-                    for (i = 0; (i <= izh); i++) {
+                    for (i = 0; (i <= (this.lstProperties.Items.Count - 1)); i++) {
                         if ((this.lstProperties.Items[i].SubItems[3].Text != "NO")) {
                             dName = this.QuoteIdentifier(this.lstProperties.Items[i].Text);
                             string direction = ((Microsoft.VisualBasic.Strings.UCase(this.lstProperties.Items[i].SubItems[3].Text) == "DESC") ? "DESC" : "ASC");
@@ -1077,7 +1074,7 @@ namespace DataBuster {
         
         private void CreateForm() {
             string FormName;
-            ListViewItem r;
+            ListViewItem lvForm;
 
             while (true) {
                 FormName = Microsoft.VisualBasic.Interaction.InputBox("Please enter the Form Name", "Form Name", (this.txtTableName.Text + " Form"), -1, -1);
@@ -1131,18 +1128,16 @@ namespace DataBuster {
             this.rsQfrms.Update();
             this.rsQfrms.Close();
             this.rsQfrms.Dispose();
-            int intltval;
-            intltval = (this.lstProperties.Items.Count - 1);
             SQL = "SELECT * FROM FFQFSet ORDER BY ID DESC";
             this.rsQfrmsCtl.Open(SQL, this.m_Parent.Connection, InTheHand.AdoceNet.LockType.Optimistic);
-            int intlim;
-            for (intlim = 0; (intlim <= intltval); intlim = (intlim + 1)) {
+            int intField;
+            for (intField = 0; (intField <= (this.lstProperties.Items.Count - 1)); intField = (intField + 1)) {
                 this.rsQfrmsCtl.AddNew();
                 this.rsQfrmsCtl.Fields["Id"].Value = NewID;
                 this.rsQfrmsCtl.Fields["FormName"].Value = FormName;
-                this.rsQfrmsCtl.Fields["FldNum"].Value = intlim;
+                this.rsQfrmsCtl.Fields["FldNum"].Value = intField;
                 string FieldName;
-                FieldName = this.lstProperties.Items[intlim].Text;
+                FieldName = this.lstProperties.Items[intField].Text;
                 this.rsQfrmsCtl.Fields["FieldName"].Value = FieldName;
                 this.rsQfrmsCtl.Fields["CtlType"].Value = 0;
                 this.rsQfrmsCtl.Fields["Label"].Value = (FieldName + ":");
@@ -1161,10 +1156,10 @@ namespace DataBuster {
 
             this.rsQfrmsCtl.Close();
             this.rsQfrmsCtl.Dispose();
-            r = new ListViewItem();
-            r.Text = FormName;
-            r.ImageIndex = 2;
-            clsStrt.frm1.LstForms.Items.Add(r);
+            lvForm = new ListViewItem();
+            lvForm.Text = FormName;
+            lvForm.ImageIndex = 2;
+            clsStrt.frm1.LstForms.Items.Add(lvForm);
             clsStrt.frm1.LstForms.View = System.Windows.Forms.View.LargeIcon;
             clsStrt.frm1.LstForms.Visible = true;
             MessageBox.Show(("Form \'" + (FormName + "\' created with success.")), "Form Creation", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
@@ -1173,7 +1168,7 @@ namespace DataBuster {
         private void NewTable() {
             Microsoft.VisualBasic.MsgBoxResult msgResult;
             if ((this.nuevaTabla == true)) {
-                msgResult = Microsoft.VisualBasic.Interaction.MsgBox("You currently work is not saved. You want to discard it?", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.YesNo|Microsoft.VisualBasic.MsgBoxStyle.Critical)), "New Table");
+                msgResult = Microsoft.VisualBasic.Interaction.MsgBox("You currently work is not saved. You want to discard it?", Microsoft.VisualBasic.MsgBoxStyle.YesNo|Microsoft.VisualBasic.MsgBoxStyle.Critical, "New Table");
                 if ((msgResult == Microsoft.VisualBasic.MsgBoxResult.No)) {
                     return;
                 }
@@ -1208,7 +1203,7 @@ namespace DataBuster {
                     break;
                 case 1:
                     if ((this.lstProperties.Items.Count == 0)) {
-                        Microsoft.VisualBasic.Interaction.MsgBox("You need to enter at least 1 field definition to proceed!", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical)), "Save Table");
+                        Microsoft.VisualBasic.Interaction.MsgBox("You need to enter at least 1 field definition to proceed!", Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical, "Save Table");
                         break;
                     }
 
@@ -1240,7 +1235,7 @@ namespace DataBuster {
                 this.lstProperties.Items.RemoveAt(this.lstProperties.SelectedIndices[0]);
             }
             else {
-                Microsoft.VisualBasic.Interaction.MsgBox("No item has been selected.", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.Information|Microsoft.VisualBasic.MsgBoxStyle.OkOnly)), "No selection");
+                Microsoft.VisualBasic.Interaction.MsgBox("No item has been selected.", Microsoft.VisualBasic.MsgBoxStyle.Information|Microsoft.VisualBasic.MsgBoxStyle.OkOnly, "No selection");
             }
         }
 
@@ -1269,7 +1264,7 @@ namespace DataBuster {
         
         private void MenuItem9_Click(object sender, System.EventArgs e) {
             if ((this.lstProperties.Items.Count == 0)) {
-                Microsoft.VisualBasic.Interaction.MsgBox("You need to enter at least 1 field definition to proceed!", ((Microsoft.VisualBasic.MsgBoxStyle)(Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical)), "Save Table");
+                Microsoft.VisualBasic.Interaction.MsgBox("You need to enter at least 1 field definition to proceed!", Microsoft.VisualBasic.MsgBoxStyle.OkOnly|Microsoft.VisualBasic.MsgBoxStyle.Critical, "Save Table");
                 return;
             }
             
