@@ -13,7 +13,7 @@ namespace DataBuster.Tests
         // A fresh database with a table People (Name, Age, City), the designer open on it; closes both after the body.
         static void WithDesigner(Action<frmMain, frmQuickDesign> body)
         {
-            frmMain main = clsStrt.frm1;
+            frmMain main = clsStrt.MainForm;
             main.Show();
             Ui.NewDatabase(main);
             var designer = new frmQuickDesign(main);
@@ -294,7 +294,7 @@ namespace DataBuster.Tests
         {
             Ui.Run(() =>
             {
-                var d = new frmQuickDesign(clsStrt.frm1);
+                var d = new frmQuickDesign(clsStrt.MainForm);
                 d.Show();
                 try
                 {

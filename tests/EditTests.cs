@@ -17,7 +17,7 @@ namespace DataBuster.Tests
         // data, one with SQL, a check box, a date) and Towns (a text box on Cities).
         static frmMain NewDatabase(int records)
         {
-            frmMain main = clsStrt.frm1;
+            frmMain main = clsStrt.MainForm;
             main.Show();
             Ui.NewDatabase(main);
             Connection cn = main.Connection;

@@ -16,7 +16,7 @@ namespace DataBuster.Tests
             string path = Path.Combine(Path.GetTempPath(), "new-" + Path.GetRandomFileName() + ".cdb");
             Ui.Run(() =>
             {
-                frmMain main = clsStrt.frm1;
+                frmMain main = clsStrt.MainForm;
                 main.Show();
                 var shown = Ui.Answer("Save|" + path, "OK");
                 Ui.Call(main, "MenuItem17_Click", main, EventArgs.Empty);
@@ -38,7 +38,7 @@ namespace DataBuster.Tests
         {
             Ui.Run(() =>
             {
-                frmMain main = clsStrt.frm1;
+                frmMain main = clsStrt.MainForm;
                 string path = MakeShop(main);
                 Ui.Call(main, "CloseDB");
                 Assert.True((bool)Ui.Call(main, "CheckIfTableExist", path));
@@ -66,7 +66,7 @@ namespace DataBuster.Tests
             cn.Close();
             Ui.Run(() =>
             {
-                frmMain main = clsStrt.frm1;
+                frmMain main = clsStrt.MainForm;
                 main.Show();
                 Assert.False((bool)Ui.Call(main, "CheckIfTableExist", path));
                 var shown = Ui.Answer("Open|" + path, "No");
@@ -97,7 +97,7 @@ namespace DataBuster.Tests
             File.WriteAllText(damaged, "not a database");
             Ui.Run(() =>
             {
-                frmMain main = clsStrt.frm1;
+                frmMain main = clsStrt.MainForm;
                 main.Show();
                 foreach (var answers in new[] { new[] { "Cancel" }, new[] { "Open|" + plain, "No" }, new[] { "Open|" + damaged, "OK" } })
                 {
@@ -117,7 +117,7 @@ namespace DataBuster.Tests
         {
             Ui.Run(() =>
             {
-                frmMain main = clsStrt.frm1;
+                frmMain main = clsStrt.MainForm;
                 MakeShop(main);
                 Ui.Call(main, "ToolBar1_ButtonClick_1", main.ToolBar1, new ToolBarButtonClickEventArgs(main.ToolBar1.Buttons[3]));
                 Assert.False(main.Panel1.Visible);
@@ -138,7 +138,7 @@ namespace DataBuster.Tests
         {
             Ui.Run(() =>
             {
-                frmMain main = clsStrt.frm1;
+                frmMain main = clsStrt.MainForm;
                 main.Show();
                 string path = Ui.NewDatabase(main);
                 Ui.Call(main, "CloseDB");
@@ -155,7 +155,7 @@ namespace DataBuster.Tests
         {
             Ui.Run(() =>
             {
-                frmMain main = clsStrt.frm1;
+                frmMain main = clsStrt.MainForm;
                 MakeShop(main);
                 Select(main.lstTables, "Orders");
                 var shown = Ui.Answer("OK");
@@ -172,7 +172,7 @@ namespace DataBuster.Tests
         {
             Ui.Run(() =>
             {
-                frmMain main = clsStrt.frm1;
+                frmMain main = clsStrt.MainForm;
                 MakeShop(main);
                 Select(main.LstForms, "Orders Form");
                 var shown = Ui.Answer("Yes");
@@ -190,7 +190,7 @@ namespace DataBuster.Tests
         {
             Ui.Run(() =>
             {
-                frmMain main = clsStrt.frm1;
+                frmMain main = clsStrt.MainForm;
                 MakeShop(main);
                 Select(main.LstForms, "Orders Form");
                 Ui.Call(main, "mnuFormProperties_Click", main, EventArgs.Empty);
@@ -208,7 +208,7 @@ namespace DataBuster.Tests
         {
             Ui.Run(() =>
             {
-                frmMain main = clsStrt.frm1;
+                frmMain main = clsStrt.MainForm;
                 main.Show();
                 Ui.NewDatabase(main);
                 Assert.Same(main.ContextViewMenu, main.ToolBar1.Buttons[5].DropDownMenu);
@@ -236,7 +236,7 @@ namespace DataBuster.Tests
         {
             Ui.Run(() =>
             {
-                frmMain main = clsStrt.frm1;
+                frmMain main = clsStrt.MainForm;
                 main.Show();
                 Ui.Call(main, "MenuItem39_Click", main, EventArgs.Empty);
                 Assert.True(main.frmAbout.Visible);
@@ -276,7 +276,7 @@ namespace DataBuster.Tests
             Environment.SetEnvironmentVariable("PATH", dir + ":" + path);
             try
             {
-                Ui.Run(() => Ui.Call(clsStrt.frm1, "MenuItem37_Click", clsStrt.frm1, EventArgs.Empty));
+                Ui.Run(() => Ui.Call(clsStrt.MainForm, "MenuItem37_Click", clsStrt.MainForm, EventArgs.Empty));
                 for (int i = 0; i < 50 && !File.Exists(dir + "/shown"); i++) System.Threading.Thread.Sleep(100);
                 System.Threading.Thread.Sleep(100);
                 Assert.Equal(@"\Windows\databuster.htm#index", File.ReadAllText(dir + "/shown").Trim());
@@ -293,7 +293,7 @@ namespace DataBuster.Tests
         {
             Ui.Run(() =>
             {
-                frmMain main = clsStrt.frm1;
+                frmMain main = clsStrt.MainForm;
                 main.Show();
                 Ui.NewDatabase(main);
                 // Application.Exit closes every open form; the first one refuses, so the shared main window stays.

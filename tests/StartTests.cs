@@ -11,7 +11,7 @@ namespace DataBuster.Tests
             Assert.Equal(typeof(clsStrt).GetMethod("Main"), typeof(clsStrt).Assembly.EntryPoint);
             Ui.Run(() =>
             {
-                frmMain main = clsStrt.frm1;
+                frmMain main = clsStrt.MainForm;
                 main.Show();
                 Application.DoEvents();
                 Assert.True(main.Visible);

@@ -85,7 +85,7 @@ namespace DataBuster.Tests
         {
             Ui.Run(() =>
             {
-                frmMain main = clsStrt.frm1;
+                frmMain main = clsStrt.MainForm;
                 main.Show();
                 Ui.NewDatabase(main);
                 List<string> shown = null;
@@ -125,7 +125,7 @@ namespace DataBuster.Tests
         {
             Ui.Run(() =>
             {
-                frmMain main = clsStrt.frm1;
+                frmMain main = clsStrt.MainForm;
                 main.Show();
                 Ui.NewDatabase(main);
                 var shown = Create(main, "A", new[] { "Name:Text:20:ASC", "Notes:Memo", "Age:Integer::DESC", "Score:Double", "Born:Date/Time", "Member:Yes/No" }, "Yes", "OK", "No");
@@ -150,7 +150,7 @@ namespace DataBuster.Tests
         {
             Ui.Run(() =>
             {
-                frmMain main = clsStrt.frm1;
+                frmMain main = clsStrt.MainForm;
                 main.Show();
                 Ui.NewDatabase(main);
                 var f = new frmCreateTable(main);
@@ -200,7 +200,7 @@ namespace DataBuster.Tests
         {
             Ui.Run(() =>
             {
-                var f = new frmCreateTable(clsStrt.frm1);
+                var f = new frmCreateTable(clsStrt.MainForm);
                 f.Show();
                 Ui.Call(f, "MenuItem7_Click", f, none);
                 f.txtTableName.Text = "T";
@@ -226,7 +226,7 @@ namespace DataBuster.Tests
         {
             Ui.Run(() =>
             {
-                frmMain main = clsStrt.frm1;
+                frmMain main = clsStrt.MainForm;
                 main.Show();
                 Ui.NewDatabase(main);
                 Create(main, "T", new[] { "Name:Text:32", "Age:Integer" }, "Yes", "OK", "No");
@@ -282,7 +282,7 @@ namespace DataBuster.Tests
         {
             Ui.Run(() =>
             {
-                frmMain main = clsStrt.frm1;
+                frmMain main = clsStrt.MainForm;
                 main.Show();
                 Ui.NewDatabase(main);
                 Create(main, "T", new[] { "Name:Text:32:ASC", "Age:Integer" }, "Yes", "OK", "No");

@@ -1934,8 +1934,8 @@ namespace DataBuster
 			}
 			m_TableName = txtNewTableName.Text;
 			txtTableName.Text = m_TableName;
-			i = clsStrt.frm1.lstTables.SelectedIndices[0];
-			clsStrt.frm1.lstTables.Items[i].Text = m_TableName;
+			i = clsStrt.MainForm.lstTables.SelectedIndices[0];
+			clsStrt.MainForm.lstTables.Items[i].Text = m_TableName;
 			frmRenameTable.Visible = false;
 		}
 
@@ -2200,7 +2200,7 @@ namespace DataBuster
 
 		private void frmAlterTable_Closed(System.Object sender, System.EventArgs e)
 		{
-			clsStrt.frm4.Close();
+			clsStrt.AlterTableForm.Close();
 		}
 
 		private void frmAlterTable_Load(System.Object sender, System.EventArgs e)

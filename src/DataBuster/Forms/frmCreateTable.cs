@@ -901,8 +901,8 @@ namespace DataBuster {
             bool TableExist = default;
             int i;
             string tName;
-            for (i = 0; (i <= (clsStrt.frm1.lstTables.Items.Count - 1)); i = (i + 1)) {
-                tName = Microsoft.VisualBasic.Strings.UCase(clsStrt.frm1.lstTables.Items[i].Text);
+            for (i = 0; (i <= (clsStrt.MainForm.lstTables.Items.Count - 1)); i = (i + 1)) {
+                tName = Microsoft.VisualBasic.Strings.UCase(clsStrt.MainForm.lstTables.Items[i].Text);
                 if ((tName == Microsoft.VisualBasic.Strings.UCase(TN))) {
                     TableExist = true;
                 }
@@ -915,8 +915,8 @@ namespace DataBuster {
             bool FormExist = default;
             int i;
             string Fname;
-            for (i = 0; (i <= (clsStrt.frm1.LstForms.Items.Count - 1)); i = (i + 1)) {
-                Fname = Microsoft.VisualBasic.Strings.UCase(clsStrt.frm1.LstForms.Items[i].Text);
+            for (i = 0; (i <= (clsStrt.MainForm.LstForms.Items.Count - 1)); i = (i + 1)) {
+                Fname = Microsoft.VisualBasic.Strings.UCase(clsStrt.MainForm.LstForms.Items[i].Text);
                 if ((Fname == Microsoft.VisualBasic.Strings.UCase(FN))) {
                     FormExist = true;
                 }
@@ -1019,9 +1019,9 @@ namespace DataBuster {
                     item = new ListViewItem();
                     item.Text = this.txtTableName.Text;
                     item.ImageIndex = 1;
-                    clsStrt.frm1.lstTables.Items.Add(item);
-                    clsStrt.frm1.lstTables.View = System.Windows.Forms.View.LargeIcon;
-                    clsStrt.frm1.lstTables.Visible = true;
+                    clsStrt.MainForm.lstTables.Items.Add(item);
+                    clsStrt.MainForm.lstTables.View = System.Windows.Forms.View.LargeIcon;
+                    clsStrt.MainForm.lstTables.Visible = true;
                 }
                 catch (System.Exception) {
                 }
@@ -1159,9 +1159,9 @@ namespace DataBuster {
             lvForm = new ListViewItem();
             lvForm.Text = FormName;
             lvForm.ImageIndex = 2;
-            clsStrt.frm1.LstForms.Items.Add(lvForm);
-            clsStrt.frm1.LstForms.View = System.Windows.Forms.View.LargeIcon;
-            clsStrt.frm1.LstForms.Visible = true;
+            clsStrt.MainForm.LstForms.Items.Add(lvForm);
+            clsStrt.MainForm.LstForms.View = System.Windows.Forms.View.LargeIcon;
+            clsStrt.MainForm.LstForms.Visible = true;
             MessageBox.Show(("Form \'" + (FormName + "\' created with success.")), "Form Creation", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
         }
         

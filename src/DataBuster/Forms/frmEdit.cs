@@ -2581,7 +2581,7 @@ namespace DataBuster
 
         private void AddNewRecord()
         {
-            if ((clsStrt.frm1.IsRegistered == false) & (rsActiveTable.Count >= 5))
+            if ((clsStrt.MainForm.IsRegistered == false) & (rsActiveTable.Count >= 5))
             {
                 SharewareMsg();
             }
@@ -3055,7 +3055,7 @@ namespace DataBuster
                 rsActiveTable.AbsolutePosition = DataGrid.CurrentRowIndex + 1;
                 DataGrid.Select(DataGrid.CurrentRowIndex);
             }
-            if ((clsStrt.frm1.IsRegistered == false) & (rsActiveTable.AbsolutePosition >= 6))
+            if ((clsStrt.MainForm.IsRegistered == false) & (rsActiveTable.AbsolutePosition >= 6))
             {
                 SharewareMsg();
                 try

@@ -2349,9 +2349,9 @@ namespace DataBuster
 			string itemText;
 			checked
 			{
-				for (I = 0; I <= clsStrt.frm1.LstForms.Items.Count - 1; I++)
+				for (I = 0; I <= clsStrt.MainForm.LstForms.Items.Count - 1; I++)
 				{
-					itemText = Strings.UCase(clsStrt.frm1.LstForms.Items[I].Text);
+					itemText = Strings.UCase(clsStrt.MainForm.LstForms.Items[I].Text);
 					if (Operators.CompareString(itemText, Strings.UCase(FN), false) == 0)
 					{
 						bExists = true;
@@ -2451,12 +2451,12 @@ namespace DataBuster
 			txtNewFrmName.Text = "";
 			FormCenter(Panel3);
 			cboTables.Items.Clear();
-			modGlobals.NumOfTables = clsStrt.frm1.lstTables.Items.Count;
+			modGlobals.NumOfTables = clsStrt.MainForm.lstTables.Items.Count;
 			checked
 			{
 				for (I = 0; I <= modGlobals.NumOfTables - 1; I++)
 				{
-					cboTables.Items.Add(clsStrt.frm1.lstTables.Items[I].Text);
+					cboTables.Items.Add(clsStrt.MainForm.lstTables.Items[I].Text);
 				}
 			}
 		}
@@ -2477,9 +2477,9 @@ namespace DataBuster
 				ItemsXList = new ListViewItem();
 				ItemsXList.Text = txtNewFrmName.Text;
 				ItemsXList.ImageIndex = 2;
-				clsStrt.frm1.LstForms.Items.Add(ItemsXList);
-				clsStrt.frm1.LstForms.View = System.Windows.Forms.View.LargeIcon;
-				clsStrt.frm1.LstForms.Visible = true;
+				clsStrt.MainForm.LstForms.Items.Add(ItemsXList);
+				clsStrt.MainForm.LstForms.View = System.Windows.Forms.View.LargeIcon;
+				clsStrt.MainForm.LstForms.Visible = true;
 				checked
 				{
 					this.MenuBar.MenuItems[0].MenuItems[0].Enabled = false;  //New
