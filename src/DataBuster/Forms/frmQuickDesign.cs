@@ -2231,7 +2231,7 @@ namespace DataBuster
 			DVForm.Items["lblBackColor"].LabelBackColor = Color.Transparent;
 			DVForm.Items["txtText"].Text = Conversions.ToString(rsControlTable.Fields["CtlText"].Value);
 			DVForm.Items["txtText"].LabelBackColor = Color.Transparent;
-			DVForm.Items["txtHeight"].Value = RuntimeHelpers.GetObjectValue(rsControlTable.Fields["CtlHeight"].Value);
+			DVForm.Items["txtHeight"].Value = rsControlTable.Fields["CtlHeight"].Value;
 			DVForm.Items["txtHeight"].LabelBackColor = Color.Transparent;
 			((Resco.Controls.ItemCheckBox) (DVForm.Items["txtMultiLine"])).Checked = Conversions.ToBoolean(rsControlTable.Fields["CtlMultiLine"].Value);
 			DVForm.Items["txtMultiLine"].LabelBackColor = Color.Transparent;
@@ -2408,7 +2408,7 @@ namespace DataBuster
 			rsControlTable.Fields["LblBackColor"].Value = DVForm.Items["lblBackColor"].TextBackColor.ToArgb();
 			rsControlTable.Fields["CtlText"].Value = DVForm.Items["txtText"].Text;
 			rsControlTable.Fields["CtlHeight"].Value = DVForm.Items["txtHeight"].Text;
-			rsControlTable.Fields["CtlMultiLine"].Value = RuntimeHelpers.GetObjectValue(DVForm.Items["txtMultiLine"].Value);
+			rsControlTable.Fields["CtlMultiLine"].Value = DVForm.Items["txtMultiLine"].Value;
 			rsControlTable.Fields["CtlStringData"].Value = DVForm.Items["txtStrData"].Text;
 			rsControlTable.Fields["CtlSQL"].Value = DVForm.Items["txtSQL"].Text;
 			rsControlTable.Fields["TextForeColor"].Value = DVForm.Items["txtForeColor"].TextBackColor.ToArgb();
@@ -3086,7 +3086,7 @@ namespace DataBuster
 		{
 			if (e.item is Resco.Controls.ItemCheckBox)
 			{
-				if (Operators.ConditionalCompareObjectEqual(RuntimeHelpers.GetObjectValue(e.item.Value), false, false))
+				if (Operators.ConditionalCompareObjectEqual(e.item.Value, false, false))
 				{
 					e.item.TextForeColor = Color.Gray;
 				}
