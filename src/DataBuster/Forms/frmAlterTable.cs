@@ -2140,29 +2140,27 @@ namespace DataBuster
 			var i = lstProperties.SelectedIndices[0];
 			if (string.Compare(txtNewFieldName.Text, "", false) == 0) return;
 			InTheHand.AdoceNet.Connection dataCONN = new InTheHand.AdoceNet.Connection();
+			string strSQL;
+			strSQL = "ALTER TABLE [" + EscapeName(m_TableName) + "] RENAME [" + EscapeName(txtOldFieldName.Text) + "] TO [" + EscapeName(txtNewFieldName.Text) + "]";
+			try
 			{
-				string strSQL;
-				strSQL = "ALTER TABLE [" + EscapeName(m_TableName) + "] RENAME [" + EscapeName(txtOldFieldName.Text) + "] TO [" + EscapeName(txtNewFieldName.Text) + "]";
-				try
-				{
-					dataCONN.Open(modGlobals.gcDBName);
-					dataCONN.ExecuteNonQuery(strSQL);
-				}
-				catch (Exception ex)
-				{
-					Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, "Error renaming field");
-					return;
-				}
-				finally
-				{
-					dataCONN.Close();
-					dataCONN.Dispose();
-				}
-				lstProperties.Items[lstProperties.SelectedIndices[0]].Text = txtNewFieldName.Text;
-				lstProperties.Items[i].Selected = false;
-
-				frmRenameField.Visible = false;
+				dataCONN.Open(modGlobals.gcDBName);
+				dataCONN.ExecuteNonQuery(strSQL);
 			}
+			catch (Exception ex)
+			{
+				Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, "Error renaming field");
+				return;
+			}
+			finally
+			{
+				dataCONN.Close();
+				dataCONN.Dispose();
+			}
+			lstProperties.Items[lstProperties.SelectedIndices[0]].Text = txtNewFieldName.Text;
+			lstProperties.Items[i].Selected = false;
+
+			frmRenameField.Visible = false;
 		}
 
 		private void cboDataType_SelectedIndexChanged(object sender, System.EventArgs e)
