@@ -1963,9 +1963,9 @@ namespace DataBuster
 			DVForm.Items["txtFrmName"].LabelBackColor = Color.Transparent;
 			DVForm.Items["txtTableName"].Text = "";
 			DVForm.Items["txtTableName"].LabelBackColor = Color.Transparent;
-			((Resco.Controls.ItemNumeric) (DVForm.Items["txtLabelW"])).NumericValue = new decimal(50);
+			((Resco.Controls.ItemNumeric) (DVForm.Items["txtLabelW"])).NumericValue = 50m;
 			DVForm.Items["txtLabelW"].LabelBackColor = Color.Transparent;
-			((Resco.Controls.ItemNumeric) (DVForm.Items["txtLabelSep"])).NumericValue = new decimal(8);
+			((Resco.Controls.ItemNumeric) (DVForm.Items["txtLabelSep"])).NumericValue = 8m;
 			DVForm.Items["txtLabelSep"].LabelBackColor = Color.Transparent;
 			DVForm.Items["frmForeColor"].TextBackColor = Color.Black;
 			DVForm.Items["frmForeColor"].LabelBackColor = Color.Transparent;
@@ -1985,7 +1985,7 @@ namespace DataBuster
 			DVForm.Items["lblBackColor"].LabelBackColor = Color.Transparent;
 			DVForm.Items["txtText"].Text = "";
 			DVForm.Items["txtText"].LabelBackColor = Color.Transparent;
-			((Resco.Controls.ItemNumeric) (DVForm.Items["txtHeight"])).NumericValue = new decimal(16);
+			((Resco.Controls.ItemNumeric) (DVForm.Items["txtHeight"])).NumericValue = 16m;
 			DVForm.Items["txtHeight"].LabelBackColor = Color.Transparent;
 			((Resco.Controls.ItemCheckBox) (DVForm.Items["txtMultiLine"])).Checked = false;
 			DVForm.Items["txtMultiLine"].LabelBackColor = Color.Transparent;
